@@ -1,0 +1,16 @@
+namespace BrasaLor.Webdispecink.Api.Types
+{
+  public class WDS_InputLogBookItem
+  {
+    public string Input { get; set; }
+    public string Date_from { get; set; }
+    public string Date_to { get; set; }
+    public string Duration { get; set; }
+    public string Status { get; set; }
+    public float Distance { get; set; }
+    public float Village_road { get; set; }
+    public float Road_Class1 { get; set; }
+    public float Road_Class2 { get; set; }
+    public float Road_Class3 { get; set; }
+  }//WDS_InputLogBookItem
+}

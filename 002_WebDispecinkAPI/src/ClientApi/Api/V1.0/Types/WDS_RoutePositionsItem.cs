@@ -1,0 +1,12 @@
+namespace BrasaLor.Webdispecink.Api.Types
+{
+	public class WDS_RoutePositionsItem
+	{
+		public string Datum { get; set; }
+		public float Zs { get; set; }
+		public float Zd { get; set; }
+		public int Rychlost { get; set; }
+		public int Poc_satelitu { get; set; }
+		public long Id_jizda { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+namespace BrasaLor.Webdispecink.Api.Types
+{
+	public class WDS_StreetMaintenanceItem
+	{
+		public string Input { get; set; }
+		public string Duration { get; set; }
+		public string Status { get; set; }
+		public float Distance { get; set; }
+		public float Village_road { get; set; }
+		public float Road_Class1 { get; set; }
+		public float Road_Class2 { get; set; }
+		public float Road_Class3 { get; set; }
+	}
+}

@@ -1,0 +1,25 @@
+namespace BrasaLor.Webdispecink.Api.Types
+{
+	public class WDS_UserPointsItem
+	{
+		public int idpoint { get; set; }
+		public string Nazev { get; set; }
+		public float Zs { get; set; }
+		public float Zd { get; set; }
+		public int Radius { get; set; }
+		public string Vrstva { get; set; }
+		public string Kod { get; set; }
+		public string Uzivatel { get; set; }
+		public string Firma { get; set; }
+		public string Typ { get; set; }
+		public string Klasifikace { get; set; }
+		public string Ulice { get; set; }
+		public string Obec { get; set; }
+		public string PSC { get; set; }
+		public string Stat { get; set; }
+		public string Pozn { get; set; }
+		public string ParkPovolenoOd { get; set; }
+		public string ParkPovolenoDo { get; set; }
+		public string ParkKategorie { get; set; }
+	}//WDS_UserPointsItem	
+}

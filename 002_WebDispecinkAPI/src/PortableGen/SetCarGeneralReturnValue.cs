@@ -1,0 +1,27 @@
+using System.Net.Http;
+
+namespace BrasaLor.Webdispecink.Api {
+	public sealed class SetCarGeneralReturnValue: ReturnValueBase<int> {
+    #region constructors
+        public SetCarGeneralReturnValue(
+            int code
+            ) :base(code)
+        {
+            errorReturnValues.Add(-1, "uživatel nepřihlášen"); 
+            errorReturnValues.Add(-2, "uživatel nemá práva na vozidlo nebo vozidlo neexistuje ");
+            errorReturnValues.Add(-3, "uživatel nemá na vozidlo právo zápisu");
+            SetError(code);
+        }
+    #endregion constructors
+    #region process return value methods
+    #endregion process return value methods
+    #region private & protected properties, fields
+    #endregion private & protected properties, fields
+    #region public properties
+    #endregion public properties
+    #region private & protected methods
+    #endregion private & protected methods
+    #region public methods
+    #endregion public methods
+    }
+} // BrasaLor.Webdispecink.Api

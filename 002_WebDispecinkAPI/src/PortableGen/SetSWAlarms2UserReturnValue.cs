@@ -1,0 +1,26 @@
+namespace BrasaLor.Webdispecink.Api {
+	public sealed class SetSWAlarms2UserReturnValue : ReturnValueBase<int> {
+
+    #region constructors
+        public SetSWAlarms2UserReturnValue(
+            int code
+            ) : base(code) {
+
+                               errorReturnValues.Add(-1, "uživatel nepřihlášen");
+                               errorReturnValues.Add(-2, "uživatel nemá práva admin");
+
+                               SetError(code);
+        }
+    #endregion constructors
+    #region process return value methods
+    #endregion process return value methods
+    #region private & protected properties, fields
+    #endregion private & protected properties, fields
+    #region public properties
+    #endregion public properties
+    #region private & protected methods
+    #endregion private & protected methods
+    #region public methods
+    #endregion public methods
+    }
+} // BrasaLor.Webdispecink.Api

@@ -1,0 +1,7 @@
+namespace BrasaLor.Webdispecink.Api
+{
+    internal abstract class ResponseParserBase<T>
+    {
+        public abstract IParserResult<T> Parse();
+    }
+}

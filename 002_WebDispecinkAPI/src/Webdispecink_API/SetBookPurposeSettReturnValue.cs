@@ -1,0 +1,27 @@
+namespace BrasaLor.Webdispecink.Api {
+	/// <summary>
+	/// Třída uchovávající hodnotu, kterou webová služba vrátí jako informaci o výsledku volání určité metody.
+	/// </summary>
+	/// <remarks>
+	/// Třída by mela zapouzdřovat strukturu, kterou webová služba vrací.
+	/// </remarks>
+    public class SetBookPurposeSettReturnValue: ReturnValueBase<int> {
+    #region constructors
+        public SetBookPurposeSettReturnValue(
+            int code
+            ) :base(code)
+        {
+        }
+    #endregion constructors
+    #region process return value methods
+    #endregion process return value methods
+    #region private & protected properties, fields
+    #endregion private & protected properties, fields
+    #region public properties
+    #endregion public properties
+    #region private & protected methods
+    #endregion private & protected methods
+    #region public methods
+    #endregion public methods
+    }
+} // BrasaLor.Webdispecink.Api

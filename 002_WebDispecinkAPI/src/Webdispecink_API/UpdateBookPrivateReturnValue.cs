@@ -1,0 +1,29 @@
+using System.Net.Http;
+
+namespace BrasaLor.Webdispecink.Api {
+    public class UpdateBookPrivateReturnValue: ReturnValueBase<int>
+    {
+    #region constructors
+        public UpdateBookPrivateReturnValue(
+            int code
+            ) :base(code)
+        {
+            errorReturnValues.Add(0, "uživatele nebylo možno přihlásit"); 
+            errorReturnValues.Add(-1, "uživatel nemá dostatečná oprávnění na editaci poznámky");
+            errorReturnValues.Add(-2, "uživatel nemá dostatečná oprávnění na konkrétní jízdu");
+            errorReturnValues.Add(-3, "změnu se nepodařilo zapsat do databáze");
+            SetError(code);
+        }
+    #endregion constructors
+    #region process return value methods
+    #endregion process return value methods
+    #region private & protected properties, fields
+    #endregion private & protected properties, fields
+    #region public properties
+    #endregion public properties
+    #region private & protected methods
+    #endregion private & protected methods
+    #region public methods
+    #endregion public methods
+    }
+} // BrasaLor.Webdispecink.Api
