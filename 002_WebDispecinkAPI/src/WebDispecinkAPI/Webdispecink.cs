@@ -10,67 +10,18 @@ using BrasaLor.Webdispecink.Api.Types;
 namespace BrasaLor.Webdispecink.Api
 {
     #region support classes
-    class StringParameter : IParameter
+    public class DoubleParameter : IParameter
     {
-        readonly string val_;
+        public string APIParameterName { get; set; }
 
-        public StringParameter(string param, string val)
-            : base(param)
+        public Type Type { get { return typeof(double); } }
+
+        public object Value { get; set; }
+
+        public DoubleParameter(string paramName, double value)
         {
-            val_ = val;
-        }
-
-        public override string GetValue()
-        {
-            return val_;
-        }
-    }
-
-    class IntParameter : IParameter
-    {
-        readonly int val_;
-
-        public IntParameter(string param, int val)
-            : base(param)
-        {
-            val_ = val;
-        }
-
-        public override string GetValue()
-        {
-            return val_.ToString();
-        }
-    }
-
-    class LongParameter : IParameter
-    {
-        readonly long val_;
-
-        public LongParameter(string param, long val)
-            : base(param)
-        {
-            val_ = val;
-        }
-
-        public override string GetValue()
-        {
-            return val_.ToString();
-        }
-    }
-
-    class DoubleParameter : IParameter
-    {
-        readonly double val_;
-
-        public DoubleParameter(string param, double val)
-            : base(param)
-        {
-            val_ = val;
-        }
-
-        public override string GetValue()
-        {
-            return val_.ToString();
+            APIParameterName = paramName;
+            Value = value;
         }
     }
     #endregion
@@ -88,31 +39,6 @@ namespace BrasaLor.Webdispecink.Api
             pars.Add(new StringParameter("dto", localDateTo.ToString("yyyy-MM-dd")));
 
             return await GetListAsync<WDS_TaskItem>("_getTaskExpiry", pars.ToArray()).ConfigureAwait(false);
-        }
-
-        public async Task<IEnumerable<WDS_TankRulesItem>> GetTankRulesAsync(DateTime localDateFrom, DateTime localDateTo)
-        {
-            IList<IParameter> pars = GetLoginParameters();
-            pars.Add(new StringParameter("dfrom", localDateFrom.ToString("yyyy-MM-dd")));
-            pars.Add(new StringParameter("dto", localDateTo.ToString("yyyy-MM-dd")));
-
-            return await GetListAsync<WDS_TankRulesItem>("_getTankRules", pars.ToArray()).ConfigureAwait(false);
-        }
-        #endregion
-
-        #region ILogBookCategory
-
-        public async Task<IReturnValue<float>> SetOdometerCorrectionAsync(int carId, long rideId, float km, int lockBook, int write)
-        {
-            IList<IParameter> pars = GetLoginParameters();
-            pars.Add(new IntParameter("IdCar", carId));
-            pars.Add(new LongParameter("Ref", rideId));
-            pars.Add(new DoubleParameter("Km", km));
-            pars.Add(new IntParameter("LockBook", lockBook));
-            pars.Add(new IntParameter("Write", write));
-
-            float val = await GetAsync<float>("_SetOdometerCorrection", pars.ToArray()).ConfigureAwait(false);
-            return new FloatReturnValue(val);
         }
 
         #endregion
@@ -164,24 +90,17 @@ namespace BrasaLor.Webdispecink.Api
         public async Task<IReturnValue<int>> UpdateBookAsync(WDS_LogBookItem logBookItem)
         {
             IList<IParameter> pars = GetLoginParameters();
-            pars.Add(new IntParameter("Ref", logBookItem.IdBook));
-            pars.Add(new IntParameter("IdDriver", logBookItem.IdDriver));
-            pars.Add(new IntParameter("IdDet", logBookItem.IdDet));
-            pars.Add(new IntParameter("IdOther", logBookItem.IdOther));
-            pars.Add(new DoubleParameter("InOdo", logBookItem.InOdo));
-            pars.Add(new DoubleParameter("OutOdo", logBookItem.InOdo));
-            pars.Add(new StringParameter("DateIn", logBookItem.InDate.ToString("yyyyMMdd")));
-            pars.Add(new StringParameter("TimeIn", logBookItem.InDate.ToString("HHmmss")));
-            pars.Add(new StringParameter("DateOut", logBookItem.OutDate.Value.ToString("yyyyMMdd")));
-            pars.Add(new StringParameter("TimeOut", logBookItem.OutDate.Value.ToString("HHmmss")));
-            pars.Add(new IntParameter("Yes", logBookItem.IsOutOdoSpecified ? 1 : 0));
-            pars.Add(new IntParameter("Private", logBookItem.IsPrivate ? 1 :0 ));
-            pars.Add(new StringParameter("Etc", logBookItem.SecondaryPurpose));
-            pars.Add(new StringParameter("Notes", logBookItem.Note));
-            pars.Add(new StringParameter("Full", logBookItem.Purpose));
-            pars.Add(new DoubleParameter("Time", Convert.ToDouble(logBookItem.InDate.Subtract(logBookItem.OutDate.Value).TotalMinutes)));
-            pars.Add(new DoubleParameter("TimePlan", logBookItem.OutDatePlan == null ? 0.0 : 
-                Convert.ToDouble(logBookItem.OutDatePlan.Value.ToLocalTime().Subtract(logBookItem.OutDate.Value).TotalMinutes)));
+            pars.Add(new LongParameter("Ref", logBookItem.Id_jizda));
+            pars.Add(new IntParameter("IdDriver", logBookItem.iddriver));
+            pars.Add(new DoubleParameter("InOdo", logBookItem.Tach_start));
+            pars.Add(new DoubleParameter("OutOdo", logBookItem.Tach_end));
+            pars.Add(new StringParameter("DateIn", logBookItem.Den));
+            pars.Add(new StringParameter("TimeIn", logBookItem.Casod));
+            pars.Add(new StringParameter("DateOut", logBookItem.Den));
+            pars.Add(new StringParameter("TimeOut", logBookItem.Casdo));
+            pars.Add(new StringParameter("Etc", logBookItem.Purpose2));
+            pars.Add(new StringParameter("Notes", logBookItem.Poznamka));
+            pars.Add(new StringParameter("Full", logBookItem.Purpose1));
 
             int val = await GetAsync<int>("_updBook", pars.ToArray()).ConfigureAwait(false);
             return new IntReturnValue(val);
@@ -193,11 +112,11 @@ namespace BrasaLor.Webdispecink.Api
         public async Task<int> UpdateUserAsync(WDS_UserItem item)
         {
             IList<IParameter> pars = GetLoginParameters();
-            pars.Add(new IntParameter("IdUser", item.UserId));
-            pars.Add(new StringParameter("newusername", item.UserName));
-            pars.Add(new StringParameter("newpass", item.UserPassword));
-            pars.Add(new IntParameter("changepass", item.ChangePasswordAtLogin ? 1 : 0));
-            pars.Add(new StringParameter("type", item.UserType));
+            pars.Add(new IntParameter("IdUser", item.IdUser));
+            pars.Add(new StringParameter("newusername", item.Username));
+            pars.Add(new StringParameter("newpass", item.Pwd));
+            pars.Add(new IntParameter("changepass", item.ChangePwd));
+            pars.Add(new StringParameter("type", item.UserRights.ToString()));
 
             return await GetAsync<int>("_updateUser", pars.ToArray()).ConfigureAwait(false);
         }
@@ -216,56 +135,6 @@ namespace BrasaLor.Webdispecink.Api
             pars.Add(new IntParameter("changepass", (changePasswordAfterLogin ? 1 : 0)));
             
             return await GetAsync<int>("_createUser", pars.ToArray()).ConfigureAwait(false);
-        }
-
-        public async Task<SetRightsReturnValue> SetRightsUser2CargroupAsync(int userId, RightsMode mode, string[] groupsIds)
-        {
-            IList<IParameter> pars = GetLoginParameters();
-            pars.Add(new IntParameter("IdUser", userId));
-            pars.Add(new IntParameter("Mode", (int)mode));
-
-            StringBuilder sb = new StringBuilder();
-            int i = 0;
-            foreach (string carId in groupsIds)
-            {
-                if ((++i % 20) == 0)
-                {
-                    pars.Add(new StringParameter("IdGroups", sb.ToString().Substring(0, sb.Length - 1)));
-                    sb.Clear();
-                }
-                sb.Append(carId);
-                sb.Append(';');
-            }
-
-            if (sb.Length > 0)
-                pars.Add(new StringParameter("IdGroups", sb.ToString().Substring(0, sb.Length - 1)));
-
-            return new SetRightsReturnValue(await GetAsync<int>("_setUers2Groups", pars.ToArray()));
-        }
-
-        public async Task<SetRightsReturnValue> SetRightsUser2CarAsync(int userId, int rights, string[] carsIds)
-        {
-            IList<IParameter> pars = GetLoginParameters();
-            pars.Add(new IntParameter("IdUser", userId));
-            pars.Add(new IntParameter("Rights", rights));
-
-            StringBuilder sb = new StringBuilder();
-            int i = 0;
-            foreach (string carId in carsIds)
-            {
-                if ((++i % 20) == 0)
-                {
-                    pars.Add(new StringParameter("IdCars", sb.ToString().Substring(0, sb.Length - 1)));
-                    sb.Clear();
-                }
-                sb.Append(carId);
-                sb.Append(';');
-            }
-
-            if (sb.Length > 0)
-                pars.Add(new StringParameter("IdCars", sb.ToString().Substring(0, sb.Length - 1)));
-
-            return new SetRightsReturnValue(await GetAsync<int>("_setUers2Cars", pars.ToArray()));
         }
 
         public async Task<SetRightsReturnValue> SetRightsUser2Driver(int userId, RightsMode mode, string[] driversIds)
@@ -293,14 +162,6 @@ namespace BrasaLor.Webdispecink.Api
             return new SetRightsReturnValue(await GetAsync<int>("_setUers2Drivers", pars.ToArray()));
         }
 
-        public async Task<IEnumerable<WDS_User2DriverItem>> GetRightsUser2Driver(string nameFilter, int driverId = -1)
-        {
-            IList<IParameter> pars = GetLoginParameters();
-            pars.Add(new IntParameter("IdDriver", driverId));
-            pars.Add(new StringParameter("NameFilter", nameFilter));
-
-            return await GetListAsync<WDS_User2DriverItem>("_getDriversUsers", pars.ToArray()).ConfigureAwait(false);
-        }
         #endregion
 
         #region ICostsCategory

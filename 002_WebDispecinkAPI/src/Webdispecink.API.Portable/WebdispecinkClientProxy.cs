@@ -1,4 +1,3 @@
-using BrasaLor.Webspic.Proxy;
 using BrasaLor.Webdispecink.Api.Types;
 using System;
 using System.Collections.Generic;

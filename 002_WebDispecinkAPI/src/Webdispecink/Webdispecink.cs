@@ -6,9 +6,6 @@ namespace BrasaLor.Webdispecink.Api
 	using System.Globalization;
 	using System.Linq;
 	using System.Threading.Tasks;
-	using BrasaLor.Webdispecink.Api.Parsers;
-	using Parameters;
-	using WSDL;
 
 	/// <summary>
 	/// Webdispecink connector base class

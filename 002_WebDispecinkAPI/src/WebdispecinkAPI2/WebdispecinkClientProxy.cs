@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace BrasaLor.Webdispecink.Api
 {
-	public class WebdispecinkClientProxy: WebdispecinkBase
+	public partial class WebdispecinkClientProxy: WebdispecinkBase
 	{
 
 		

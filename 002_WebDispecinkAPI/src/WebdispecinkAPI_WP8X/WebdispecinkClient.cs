@@ -56,13 +56,6 @@ namespace BrasaLor.Webdispecink.Api {
             return items;
         }
 
-        public async Task<IEnumerable<WDS_UserItem>> GetUsersAsync() {
-            var loginParameters = GetLoginParameters();
-            var items = await GetListAsync<WDS_UserItem>("_getUsers", loginParameters.ToArray()).ConfigureAwait(false);
-
-            return items;
-        }
-
         public async Task<IEnumerable<WDS_StaCarsItem2>> GetStaCars2Async(int carId, DateTime dateFrom, DateTime dateTo) {
             var loginParameters = GetLoginParameters();
 

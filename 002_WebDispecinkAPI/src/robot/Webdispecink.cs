@@ -96,14 +96,5 @@ namespace BrasaLor.Webdispecink.Api
 
            return await GetListAsync<WDS_CarRentalOrderItem>("_getCarRentalOrders", parameters.ToArray()).ConfigureAwait(false);
         }
-        public async Task<IEnumerable<WDS_CarSettingsItem>> GetCarSettingsAsync (int _IdCar, int _ForUser)
-        {
-           var parameters = GetLoginParameters();
-
-           parameters.Add(new IntParameter("IdCar", _IdCar));
-           parameters.Add(new IntParameter("ForUser", _ForUser));
-
-           return await GetListAsync<WDS_CarSettingsItem>("_getCarSettings", parameters.ToArray()).ConfigureAwait(false);
-        }
     }
 }

@@ -1,4 +1,3 @@
-using BrasaLor.Api.Common.Entities;
 using System;
 using System.Linq;
 using System.Net.Http;

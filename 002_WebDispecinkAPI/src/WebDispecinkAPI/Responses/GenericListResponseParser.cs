@@ -3,6 +3,7 @@ namespace BrasaLor.Webdispecink.Api
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.Reflection;
     using System.Xml.Linq;
 
     internal class GenericListResponseParser<T> : SoapListResponseParser<T> where T : new()
@@ -27,7 +28,8 @@ namespace BrasaLor.Webdispecink.Api
                 {
                     foreach (var item in element.Elements(ReturnItemName))
                     {
-                        var mapped = Mapper.Map<T>(item);
+                        var typeInfo = typeof(T).GetTypeInfo();
+                        var mapped = typeInfo.IsValueType || typeof(T) == typeof(string) ? (T)Convert.ChangeType(item.Value, typeof(T), Mapper.CultureInfo) : Mapper.Map<T>(item);
                         result.Result.Add(mapped);
                     }
                 }

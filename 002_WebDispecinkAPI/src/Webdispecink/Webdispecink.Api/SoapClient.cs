@@ -4,7 +4,6 @@ namespace BrasaLor.Webdispecink.Api
 	using System.Collections.Generic;
 	using System.Threading.Tasks;
 	using System.Xml.Linq;
-	using Parameters;
 
 	public sealed class SoapClient
 	{

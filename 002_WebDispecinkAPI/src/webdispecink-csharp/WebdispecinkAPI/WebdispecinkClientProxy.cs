@@ -1,7 +1,5 @@
 using BrasaLor.Webdispecink.Api;
-using BrasaLor.Webdispecink.Api.Parameters;
 using BrasaLor.Webdispecink.Api.Types;
-using BrasaLor.Webdispecink.Api.Requests;
 
 using System;
 using System.Collections.Generic;

@@ -12,16 +12,6 @@ namespace BrasaLor.Webdispecink.Api
     /// </summary>
     public partial class WebdispecinkClientProxy
     {
-        /// <summary>
-        /// Gets the Users with points
-        /// </summary>
-        public async Task<IEnumerable<WDS_User2LPISItem>> GetUser2LPISAsync(int _IdUser)
-        {
-            var parameters = GetLoginParameters();
-            parameters.Add(new IntParameter("IdUser", _IdUser));
-
-            return await GetListAsync<WDS_User2LPISItem>("_getUser2LPIS", parameters.ToArray()).ConfigureAwait(false);
-        }
 
         /// <summary>
         /// GetUserPointActions
@@ -136,6 +126,9 @@ namespace BrasaLor.Webdispecink.Api
         public async Task<IEnumerable<WDS_VoltageItem>> GetVoltagesAsync(int _IdCar, string _DateFrom, string _DateTo)
         {
             var parameters = GetLoginParameters();
+            parameters.Add(new IntParameter("IdCar", _IdCar));
+            parameters.Add(new StringParameter("DateFrom", _DateFrom));
+            parameters.Add(new StringParameter("DateTo", _DateTo));
 
             return await GetListAsync<WDS_VoltageItem>("_getVoltages", parameters.ToArray()).ConfigureAwait(false);
         }

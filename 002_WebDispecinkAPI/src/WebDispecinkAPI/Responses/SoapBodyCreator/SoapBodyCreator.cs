@@ -190,7 +190,7 @@ namespace BrasaLor.Webdispecink.Api
                         }
                     }
 
-                    var parameter = string.Format("<tns:{0} type=\"xsd:{1}\">{2}</tns:{0}>", "item", type, itemBuilder.ToString());
+                    var parameter = string.Format("<tns:{0} type=\"xsd:{1}\">{2}</tns:{0}>", "item", this.ConvertTypeToString(type), itemBuilder.ToString());
                     arrayBuilder.AppendLine(parameter);
                 }
 

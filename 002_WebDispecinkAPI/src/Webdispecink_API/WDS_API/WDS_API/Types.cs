@@ -3,8 +3,6 @@
 using System;
 using System.Collections.Generic;
 
-using BrasaLor.Webdispecink.Api.Common;
-using BrasaLor.Webdispecink.Api.Core;
 
 #endregion namespace references
 

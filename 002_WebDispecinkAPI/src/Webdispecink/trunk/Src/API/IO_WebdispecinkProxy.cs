@@ -1,11 +1,9 @@
-using BrasaLor.Api.Common.IO;
 using BrasaLor.Webdispecink.Api.Types;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using BrasaLor.Api.Common.WCF;
 
 
 namespace BrasaLor.Webdispecink.Api

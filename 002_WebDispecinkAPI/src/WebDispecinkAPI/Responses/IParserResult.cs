@@ -1,0 +1,7 @@
+namespace BrasaLor.Webdispecink.Api
+{
+    public interface IParserResult<T>
+    {
+        T Result { get; set; }
+    }
+}

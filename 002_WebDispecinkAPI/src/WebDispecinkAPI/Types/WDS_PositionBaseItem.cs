@@ -1,0 +1,9 @@
+namespace BrasaLor.Webdispecink.Api.Types
+{
+    /// <summary>
+    /// Last position of a vehicle (VehicleItem.LastPosition)
+    /// </summary>
+    public class WDS_PositionBaseItem
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace BrasaLor.Webdispecink.Api
+{
+	public enum MapResult
+	{
+		OK,
+		Error
+	}
+}
