@@ -162,32 +162,6 @@ namespace BrasaLor.Webdispecink.Api
             return result;
         }
 
-        public async Task<IEnumerable<WDS_StreetMaintenanceItem>> GetStreetMaintenanceAsync(string _od, string _do, int _idcar)
-        {
-            string path = BasePath + "GetStreetMaintenance";
-            var resultData = (await this.HttpClient.PostAsync(path, new
-            {
-                od = _od,
-                @do = _do,
-                idcar = _idcar,
-            }).ConfigureAwait(false)).Data;
-            var result = resultData.ToObject<IEnumerable<WDS_StreetMaintenanceItem>>();
-            return result;
-        }
-
-        public async Task<IEnumerable<WDS_StreetMaintenanceRouteItem>> GetStreetMaintenanceRouteAsync(string _od, string _do, int _idcar)
-        {
-            string path = BasePath + "GetStreetMaintenanceRoute";
-            var resultData = (await this.HttpClient.PostAsync(path, new
-            {
-                od = _od,
-                @do = _do,
-                idcar = _idcar,
-            }).ConfigureAwait(false)).Data;
-            var result = resultData.ToObject<IEnumerable<WDS_StreetMaintenanceRouteItem>>();
-            return result;
-        }
-
         public async System.Threading.Tasks.Task<System.Collections.Generic.IEnumerable<WDS_BorderCrossItem>> GetBorderCrossingAsync(string _od, string _do, int _idcar)
         {
             string path = BasePath + "GetBorderCrossing";
@@ -265,20 +239,6 @@ namespace BrasaLor.Webdispecink.Api
                 text = _text,
             }).ConfigureAwait(false)).Data;
             var result = resultData.ToObject<int>();
-            return result;
-        }
-
-        public async System.Threading.Tasks.Task<System.Collections.Generic.IEnumerable<WDS_UserPointVisitItem>> GetUserPointVisitsAsync(string _datefrom, string _dateto, int _idPoint, int _idcar)
-        {
-            string path = BasePath + "GetUserPointVisits";
-            var resultData = (await this.HttpClient.PostAsync(path, new
-            {
-                datefrom = _datefrom,
-                dateto = _dateto,
-                idPoint = _idPoint,
-                idcar = _idcar,
-            }).ConfigureAwait(false)).Data;
-            var result = resultData.ToObject<IEnumerable<WDS_UserPointVisitItem>>();
             return result;
         }
 
