@@ -44,7 +44,6 @@ public partial class StandInServer : IDisposable
 		AddRoutes();
 		AddBasePathPosts();
 		AddActionGateway();
-		AddBuiltSoap();
 	}
 
 	// Hooks, one per transport family (PLAN.md): each family's file implements its own and adds to handlers.
@@ -55,7 +54,6 @@ public partial class StandInServer : IDisposable
 	partial void AddRoutes();
 	partial void AddBasePathPosts();
 	partial void AddActionGateway();
-	partial void AddBuiltSoap();
 
 	/// <summary>Base address, "http://127.0.0.1:PORT/".</summary>
 	public string Url { get; }

@@ -29,23 +29,6 @@ namespace BrasaLor.Webdispecink.Api
             }
             return result;
         }
-        public async Task<IEnumerable<WDS_CarTemplateItem>> GetCarTemplateAsync()
-        {
-            WDS_CarTemplate wx = new WDS_CarTemplate()
-            {
-            };
-            IEnumerable<WDS_CarTemplateItem> result;
-            using (var request = new HttpRequestMessage(HttpMethod.Get, BaseSoapUrl + "GetCarTemplate"))
-            {
-                XDocument xEnvelope = new XDocument(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Envelope"));
-                xEnvelope.Root.Add(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Body"));
-                xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Add(new XElement("GetCarTemplate"));
-
-
-                result = await SendRequestSoapMethodAsync<IEnumerable<WDS_CarTemplateItem>>(request, xEnvelope, "GetCarTemplate");
-            }
-            return result;
-        }
         public async Task<int> SetCarAgroAsync(int _idcar, int _typ)
         {
             WDS_SetCarAgro wx = new WDS_SetCarAgro()
@@ -112,30 +95,6 @@ namespace BrasaLor.Webdispecink.Api
             }
             return result;
         }
-        public async Task<IEnumerable<WDS_UserPointCrossItem>> GetUserPointCrossAsync(string _DateFrom, string _DateTo, int _IdPoint, int _IdCar)
-        {
-            WDS_GetUserPointCross wx = new WDS_GetUserPointCross()
-            {
-                _DateFrom = _DateFrom,
-                _DateTo = _DateTo,
-                _IdPoint = _IdPoint,
-                _IdCar = _IdCar
-            };
-            IEnumerable<WDS_UserPointCrossItem> result;
-            using (var request = new HttpRequestMessage(HttpMethod.Get, BaseSoapUrl + "GetUserPointCross"))
-            {
-                XDocument xEnvelope = new XDocument(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Envelope"));
-                xEnvelope.Root.Add(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Body"));
-                xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Add(new XElement("GetUserPointCross"));
-
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetUserPointCross"), "_DateFrom", wx._DateFrom.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetUserPointCross"), "_DateTo", wx._DateTo.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetUserPointCross"), "_IdPoint", wx._IdPoint.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetUserPointCross"), "_IdCar", wx._IdCar.ToString());
-                result = await SendRequestSoapMethodAsync<IEnumerable<WDS_UserPointCrossItem>>(request, xEnvelope, "GetUserPointCross");
-            }
-            return result;
-        }
         public async Task<int> SetCarParamAsync(int _idcar, string _typParam, float _value)
         {
             WDS_SetCarParam wx = new WDS_SetCarParam()
@@ -176,30 +135,6 @@ namespace BrasaLor.Webdispecink.Api
             }
             return result;
         }
-        public async Task<IEnumerable<WDS_CarWorkLogListItem>> GetCarWorkLogListAsync(string _DateFrom, string _DateTo, int _IdCar, int _WithUnfinished)
-        {
-            WDS_GetCarWorkLogList wx = new WDS_GetCarWorkLogList()
-            {
-                _DateFrom = _DateFrom,
-                _DateTo = _DateTo,
-                _IdCar = _IdCar,
-                _WithUnfinished = _WithUnfinished
-            };
-            IEnumerable<WDS_CarWorkLogListItem> result;
-            using (var request = new HttpRequestMessage(HttpMethod.Get, BaseSoapUrl + "GetCarWorkLogList"))
-            {
-                XDocument xEnvelope = new XDocument(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Envelope"));
-                xEnvelope.Root.Add(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Body"));
-                xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Add(new XElement("GetCarWorkLogList"));
-
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList"), "_DateFrom", wx._DateFrom.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList"), "_DateTo", wx._DateTo.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList"), "_IdCar", wx._IdCar.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList"), "_WithUnfinished", wx._WithUnfinished.ToString());
-                result = await SendRequestSoapMethodAsync<IEnumerable<WDS_CarWorkLogListItem>>(request, xEnvelope, "GetCarWorkLogList");
-            }
-            return result;
-        }
         public async Task<IEnumerable<WDS_CarWorkLogListItem>> GetCarWorkLogList2Async(string _DateFrom, string _DateTo, int _IdCar, int _IdDriver, int _IdWorkLogList, int _WithUnfinished)
         {
             WDS_GetCarWorkLogList2 wx = new WDS_GetCarWorkLogList2()
@@ -225,70 +160,6 @@ namespace BrasaLor.Webdispecink.Api
                 MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList2"), "_IdWorkLogList", wx._IdWorkLogList.ToString());
                 MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList2"), "_WithUnfinished", wx._WithUnfinished.ToString());
                 result = await SendRequestSoapMethodAsync<IEnumerable<WDS_CarWorkLogListItem>>(request, xEnvelope, "GetCarWorkLogList2");
-            }
-            return result;
-        }
-        public async Task<IEnumerable<WDS_CarWorkLogListItem>> GetCarWorkLogList3Async(string _DateFrom, string _DateTo, string _UpdDate, int _WithUnfinished)
-        {
-            WDS_GetCarWorkLogList3 wx = new WDS_GetCarWorkLogList3()
-            {
-                _DateFrom = _DateFrom,
-                _DateTo = _DateTo,
-                _UpdDate = _UpdDate,
-                _WithUnfinished = _WithUnfinished
-            };
-            IEnumerable<WDS_CarWorkLogListItem> result;
-            using (var request = new HttpRequestMessage(HttpMethod.Get, BaseSoapUrl + "GetCarWorkLogList3"))
-            {
-                XDocument xEnvelope = new XDocument(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Envelope"));
-                xEnvelope.Root.Add(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Body"));
-                xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Add(new XElement("GetCarWorkLogList3"));
-
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList3"), "_DateFrom", wx._DateFrom.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList3"), "_DateTo", wx._DateTo.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList3"), "_UpdDate", wx._UpdDate.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList3"), "_WithUnfinished", wx._WithUnfinished.ToString());
-                result = await SendRequestSoapMethodAsync<IEnumerable<WDS_CarWorkLogListItem>>(request, xEnvelope, "GetCarWorkLogList3");
-            }
-            return result;
-        }
-        public async Task<IEnumerable<WDS_CarWorkLogListItem>> GetCarWorkLogList4Async(int _IdRoute, int _WithUnfinished)
-        {
-            WDS_GetCarWorkLogList4 wx = new WDS_GetCarWorkLogList4()
-            {
-                _IdRoute = _IdRoute,
-                _WithUnfinished = _WithUnfinished
-            };
-            IEnumerable<WDS_CarWorkLogListItem> result;
-            using (var request = new HttpRequestMessage(HttpMethod.Get, BaseSoapUrl + "GetCarWorkLogList4"))
-            {
-                XDocument xEnvelope = new XDocument(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Envelope"));
-                xEnvelope.Root.Add(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Body"));
-                xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Add(new XElement("GetCarWorkLogList4"));
-
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList4"), "_IdRoute", wx._IdRoute.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList4"), "_WithUnfinished", wx._WithUnfinished.ToString());
-                result = await SendRequestSoapMethodAsync<IEnumerable<WDS_CarWorkLogListItem>>(request, xEnvelope, "GetCarWorkLogList4");
-            }
-            return result;
-        }
-        public async Task<IEnumerable<WDS_CarWorkLogListItem>> GetCarWorkLogList5Async(string _TransportNo, int _WithUnfinished)
-        {
-            WDS_GetCarWorkLogList5 wx = new WDS_GetCarWorkLogList5()
-            {
-                _TransportNo = _TransportNo,
-                _WithUnfinished = _WithUnfinished
-            };
-            IEnumerable<WDS_CarWorkLogListItem> result;
-            using (var request = new HttpRequestMessage(HttpMethod.Get, BaseSoapUrl + "GetCarWorkLogList5"))
-            {
-                XDocument xEnvelope = new XDocument(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Envelope"));
-                xEnvelope.Root.Add(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Body"));
-                xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Add(new XElement("GetCarWorkLogList5"));
-
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList5"), "_TransportNo", wx._TransportNo.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarWorkLogList5"), "_WithUnfinished", wx._WithUnfinished.ToString());
-                result = await SendRequestSoapMethodAsync<IEnumerable<WDS_CarWorkLogListItem>>(request, xEnvelope, "GetCarWorkLogList5");
             }
             return result;
         }
@@ -349,30 +220,6 @@ namespace BrasaLor.Webdispecink.Api
                 MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetWDFleetRouteFile"), "_IdFile", wx._IdFile.ToString());
                 MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetWDFleetRouteFile"), "_IdRoute", wx._IdRoute.ToString());
                 result = await SendRequestSoapMethodAsync<string>(request, xEnvelope, "GetWDFleetRouteFile");
-            }
-            return result;
-        }
-        public async Task<IEnumerable<WDS_OverSpeedItem>> GetCarOverSpeedAsync(string _DateFrom, string _DateTo, int _IdCar, int _SpeedLimit)
-        {
-            WDS_GetCarOverSpeed wx = new WDS_GetCarOverSpeed()
-            {
-                _DateFrom = _DateFrom,
-                _DateTo = _DateTo,
-                _IdCar = _IdCar,
-                _SpeedLimit = _SpeedLimit
-            };
-            IEnumerable<WDS_OverSpeedItem> result;
-            using (var request = new HttpRequestMessage(HttpMethod.Get, BaseSoapUrl + "GetCarOverSpeed"))
-            {
-                XDocument xEnvelope = new XDocument(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Envelope"));
-                xEnvelope.Root.Add(new XElement(@"{http://schemas.xmlsoap.org/soap/envelope/}Body"));
-                xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Add(new XElement("GetCarOverSpeed"));
-
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarOverSpeed"), "_DateFrom", wx._DateFrom.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarOverSpeed"), "_DateTo", wx._DateTo.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarOverSpeed"), "_IdCar", wx._IdCar.ToString());
-                MyAddValueToXml(xEnvelope.Root.Element(@"{http://schemas.xmlsoap.org/soap/envelope/}Body").Element("GetCarOverSpeed"), "_SpeedLimit", wx._SpeedLimit.ToString());
-                result = await SendRequestSoapMethodAsync<IEnumerable<WDS_OverSpeedItem>>(request, xEnvelope, "GetCarOverSpeed");
             }
             return result;
         }
