@@ -378,34 +378,6 @@ namespace BrasaLor.Webdispecink.Api
         }
 
         /// <summary>
-        /// Method operating on element: stat/fmsRpm
-        /// </summary>
-        /// <param name="_idcar">(REQUIRED) Integer value. Car ID</param>
-        /// <param name="_time_from">(REQUIRED) Date. Date and time. Example:`2014-10-15T23:00:00Z` (RFC8601 format) or Short Time of this day`23:11`</param>
-        /// <param name="_time_to">(REQUIRED) Date. Date and time. Example:`2014-10-15T23:00:00Z` (RFC8601 format) or Short Time of this day`23:11`</param>
-        public async Task<IEnumerable<WDS_FMSHistogramItem>> GetStatRPMAsync(int _idcar, string _time_from, string _time_to)
-        {
-            return await base.CallWDispeckingUrlAsync<IEnumerable<WDS_FMSHistogramItem>>(WebServiceMethodTypes.Get, WDClassNames.Stat, "fmsRpm",
-				new CallUrlArgumentItem(nameof(_idcar), _idcar, PropertyTypes.Param), 
-				new CallUrlArgumentItem(nameof(_time_from), _time_from, PropertyTypes.Param), 
-				new CallUrlArgumentItem(nameof(_time_to), _time_to, PropertyTypes.Param));
-        }
-
-        /// <summary>
-        /// Method operating on element: stat/fmsEngineLoad
-        /// </summary>
-        /// <param name="_idcar">(REQUIRED) Integer value. Car ID</param>
-        /// <param name="_time_from">(REQUIRED) Date. Date and time. Example:`2014-10-15T23:00:00Z` (RFC8601 format) or Short Time of this day`23:11`</param>
-        /// <param name="_time_to">(REQUIRED) Date. Date and time. Example:`2014-10-15T23:00:00Z` (RFC8601 format) or Short Time of this day`23:11`</param>
-        public async Task<IEnumerable<WDS_FMSHistogramItem>> GetStatEngineLoadAsync(int _idcar, string _time_from, string _time_to)
-        {
-            return await base.CallWDispeckingUrlAsync<IEnumerable<WDS_FMSHistogramItem>>(WebServiceMethodTypes.Get, WDClassNames.Stat, "fmsEngineLoad",
-				new CallUrlArgumentItem(nameof(_idcar), _idcar, PropertyTypes.Param), 
-				new CallUrlArgumentItem(nameof(_time_from), _time_from, PropertyTypes.Param), 
-				new CallUrlArgumentItem(nameof(_time_to), _time_to, PropertyTypes.Param));
-        }
-
-        /// <summary>
         /// Method operating on element: carrentalorder
         /// </summary>
         /// <param name="_order">Required WDS_CarRentalNewOrder value</param>
@@ -444,34 +416,6 @@ namespace BrasaLor.Webdispecink.Api
 				new CallUrlArgumentItem(nameof(_orderId), _orderId, PropertyTypes.Param), 
 				new CallUrlArgumentItem(nameof(_type), _type, PropertyTypes.Param), 
 				new CallUrlArgumentItem(nameof(_date), _date, PropertyTypes.Param));
-        }
-
-        /// <summary>
-        /// Method operating on element: carrentalorder
-        /// </summary>
-        /// <param name="_from">(Date value)</param>
-        /// <param name="_to">(Date value)</param>
-        /// <param name="_orderidList">(AppQL value)</param>
-        public async Task<IEnumerable<WDS_CarRentalOrderItem>> GetCarRentalOrdersAsync(string _from, string _to, int[] _orderidList)
-        {
-            return await base.CallSytazoWDispeckingUrlAsync<IEnumerable<WDS_CarRentalOrderItem>>(WebServiceMethodTypes.Get, WDClassNames.CarRentalOrder, "index",
-				new CallUrlArgumentItem(nameof(_from), _from, PropertyTypes.Param), 
-				new CallUrlArgumentItem(nameof(_to), _to, PropertyTypes.Param), 
-				new CallUrlArgumentItem(nameof(_orderidList), _orderidList, PropertyTypes.Param));
-        }
-
-        /// <summary>
-        /// Method operating on element: carrentalorder/billing
-        /// </summary>
-        /// <param name="_from">(Date value)</param>
-        /// <param name="_to">(Date value)</param>
-        /// <param name="_carid">(string value)</param>
-        public async Task<IEnumerable<WDS_CarRentalBillingItem>> GetCarRentalBillingAsync(string _from, string _to, string _carid)
-        {
-            return await base.CallSytazoWDispeckingUrlAsync<IEnumerable<WDS_CarRentalBillingItem>>(WebServiceMethodTypes.Get, WDClassNames.CarRentalOrder, "billing",
-				new CallUrlArgumentItem(nameof(_from), _from, PropertyTypes.Param), 
-				new CallUrlArgumentItem(nameof(_to), _to, PropertyTypes.Param), 
-				new CallUrlArgumentItem(nameof(_carid), _carid, PropertyTypes.Param));
         }
 
         /// <summary>

@@ -5,7 +5,9 @@ namespace BrasaLor.Webdispecink.Api
 	using System.Collections.ObjectModel;
 	using System.Globalization;
 	using System.Linq;
+	using System.Net.Http;
 	using System.Threading.Tasks;
+	using Newtonsoft.Json;
 
 	/// <summary>
 	/// Webdispecink connector base class
@@ -18,6 +20,7 @@ namespace BrasaLor.Webdispecink.Api
 		/// </summary>
 		private Action<string> logger;
 		Collection<string> _methods;
+		private static readonly HttpClient httpClient = new HttpClient();
 		#endregion
 
 		#region Protected member
@@ -69,6 +72,16 @@ namespace BrasaLor.Webdispecink.Api
 				return this._domainMaps;
 			}
 		}
+
+		/// <summary>
+		/// Base address of the Sytazo (service partner) URL calls
+		/// </summary>
+		public string SytazoUrl { get; set; }
+
+		/// <summary>
+		/// Base address of the Webdispecink URL calls
+		/// </summary>
+		public string WDispeckingUrl { get; set; }
 
 		/// <summary>
 		/// SOAP client
@@ -382,6 +395,84 @@ namespace BrasaLor.Webdispecink.Api
 
 			this.OnAfterGet(result);
 			return result;
+		}
+
+		/// <summary>
+		/// Call some Sytazo URL method with arguments (base address SytazoUrl)
+		/// </summary>
+		/// <typeparam name="T">Type</typeparam>
+		/// <param name="methodType">HTTP verb</param>
+		/// <param name="className">Resource</param>
+		/// <param name="method">Method ("index" is the resource itself)</param>
+		/// <param name="arguments">Arguments</param>
+		/// <returns>Result read from JSON</returns>
+		protected Task<T> CallSytazoWDispeckingUrlAsync<T>(WebServiceMethodTypes methodType, string className, string method, params CallUrlArgumentItem[] arguments)
+		{
+			return this.CallUrlAsync<T>(this.SytazoUrl, methodType, className, method, arguments);
+		}
+
+		/// <summary>
+		/// Call some Webdispecink URL method with arguments (base address WDispeckingUrl)
+		/// </summary>
+		/// <typeparam name="T">Type</typeparam>
+		/// <param name="methodType">HTTP verb</param>
+		/// <param name="className">Resource</param>
+		/// <param name="method">Method ("index" is the resource itself)</param>
+		/// <param name="arguments">Arguments</param>
+		/// <returns>Result read from JSON</returns>
+		protected Task<T> CallWDispeckingUrlAsync<T>(WebServiceMethodTypes methodType, string className, string method, params CallUrlArgumentItem[] arguments)
+		{
+			return this.CallUrlAsync<T>(this.WDispeckingUrl, methodType, className, method, arguments);
+		}
+
+		/// <summary>
+		/// Object or array as JSON
+		/// </summary>
+		/// <param name="value">Value</param>
+		protected string GetJsonStringValue(object value)
+		{
+			return JsonConvert.SerializeObject(value);
+		}
+
+		/// <summary>
+		/// URL call: credentials and Param arguments in the query string, Post/Put arguments as a form body, Headers as request headers
+		/// </summary>
+		private async Task<T> CallUrlAsync<T>(string baseUrl, WebServiceMethodTypes methodType, string className, string method, CallUrlArgumentItem[] arguments)
+		{
+			var query = this.GetLoginParameters().Select(p => new KeyValuePair<string, string>(p.APIParameterName, (string)p.Value)).ToList();
+			var body = new List<KeyValuePair<string, string>>();
+			var request = new HttpRequestMessage(new HttpMethod(methodType.ToString().ToUpperInvariant()), (Uri)null);
+			foreach (var argument in arguments)
+			{
+				var pair = new KeyValuePair<string, string>(argument.Name, Convert.ToString(argument.Value, CultureInfo.InvariantCulture));
+				switch (argument.Type)
+				{
+					case PropertyTypes.Param: query.Add(pair); break;
+					case PropertyTypes.Headers: request.Headers.Add(pair.Key, pair.Value); break;
+					default: body.Add(pair); break;
+				}
+			}
+
+			string url = baseUrl.TrimEnd('/') + "/" + className + (method == "index" ? "" : "/" + method) + "?"
+				+ string.Join("&", query.Select(q => Uri.EscapeDataString(q.Key) + "=" + Uri.EscapeDataString(q.Value)));
+			request.RequestUri = new Uri(url);
+			if (methodType != WebServiceMethodTypes.Get)
+			{
+				request.Content = new FormUrlEncodedContent(body);
+			}
+
+			this.Log(string.Format("url: {0}", url));
+			using (var response = await httpClient.SendAsync(request).ConfigureAwait(false))
+			{
+				string text = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+				this.Log(string.Format("url: {0}, response: {1}", url, text));
+				if (!response.IsSuccessStatusCode)
+				{
+					throw new SenderRequestException(text, null, response.StatusCode);
+				}
+
+				return JsonConvert.DeserializeObject<T>(text);
+			}
 		}
 
 		/// <summary>
