@@ -109,7 +109,7 @@ namespace BrasaLor.Webdispecink.Api
         public async Task<IEnumerable<WDS_CarGeneralItem>> GetCarFullList(int carId)
         {
             var parameter = GetLoginParameters();
-            return await GetListAsync<WDS_CarGeneralItem>("", parameter.ToArray()).ConfigureAwait(false);
+            return await GetCarsListGeneralAsync(carId).ConfigureAwait(false);
         } 
         #endregion
     }

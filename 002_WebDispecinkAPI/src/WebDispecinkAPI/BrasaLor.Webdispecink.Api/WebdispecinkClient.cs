@@ -50,57 +50,7 @@ namespace BrasaLor.Webdispecink.Api
                 await SendHttpPostAsync("GetMessOBDError", parametersBody));
 
             ReturnValue<List<WDS_MessOBDErrorItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_MessOBDErrorItem>>>(workerContent);
-
-            return ret.value;
-            }
-
-        /// <summary>
-        /// Aktuální STA uttilizace
-        /// </summary>
-        /// <param name="carId">Autoid=0 pro všechny user auta</param>
-        /// <param name="dateFrom">Datum od</param>
-        /// <param name="dateTo">Datum do</param>
-        /// <returns>STA utilizace</returns>
-        public async Task<IEnumerable<WDS_StaCarsItem>> GetStaCarsAsync(int carId, DateTime dateFrom, DateTime dateTo)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("carId", carId),
-                AddParameter("dateFrom", dateFrom.ToString("yyyy-MM-dd HH:mm:ss")),
-                AddParameter("dateTo", dateTo.ToString("yyyy-MM-dd HH:mm:ss"))
-            };
-
-            var workerContent = ReadResponseContent(
-                await SendHttpPostAsync("GetStaCars", parametersBody));
-
-            ReturnValue<List<WDS_StaCarsItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_StaCarsItem>>>(workerContent);
-
-            return ret.value;
-            }
-
-        /// <summary>
-        /// Aktuální STA uttilizace
-        /// </summary>
-        /// <param name="carId">Autoid=0 pro všechny user auta</param>
-        /// <param name="dateFrom">Datum od</param>
-        /// <param name="dateTo">Datum do</param>
-        /// <returns>STA utilizace</returns>
-        public async Task<IEnumerable<WDS_StaCarsItem2>> GetStaCars2Async(int carId, DateTime dateFrom, DateTime dateTo)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("carId", carId),
-                AddParameter("dateFrom", dateFrom.ToString("yyyy-MM-dd HH:mm:ss")),
-                AddParameter("dateTo", dateTo.ToString("yyyy-MM-dd HH:mm:ss"))
-            };
-
-            var workerContent = ReadResponseContent(
-                await SendHttpPostAsync("GetStaCars2", parametersBody));
-
-            ReturnValue<List<WDS_StaCarsItem2>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_StaCarsItem2>>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<List<WDS_MessOBDErrorItem>>>(workerContent);
 
             return ret.value;
             }
@@ -119,128 +69,12 @@ namespace BrasaLor.Webdispecink.Api
                 await SendHttpPostAsync("GetCompany", parametersBody));
 
             ReturnValue<WDS_CompanyItem> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<WDS_CompanyItem>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<WDS_CompanyItem>>(workerContent);
 
             return ret.value;
             }
 
         
-
-        /// <summary>
-        /// Section setting of book car purpose for LogBook
-        /// ASP: SetBookPurposeSett
-        /// </summary>
-        /// <param name="item"></param>
-        /// <returns></returns>
-        public async Task<IReturnValue<int>> SetBookPurposeSettAsync(WDS_BookPurposeSettItem item)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("item", item),
-            };
-
-            var workerContent = ReadResponseContent(
-                await SendHttpPostAsync("SetBookPurposeSett", parametersBody));
-
-            return await JsonConvert.DeserializeObjectAsync<ReturnValue<int>>(workerContent);
-        }
-
-        /// <summary>
-        /// Function return section setting of book car purpose for LogBook
-        /// ASP: GetBookPurposeSett
-        /// </summary>
-        /// <returns></returns>
-        public async Task<IEnumerable<WDS_BookPurposeSettItem>> GetBookPurposeSettAsync()
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-            };
-
-            var workerContent = ReadResponseContent(
-                await SendHttpPostAsync("GetBookPurposeSett", parametersBody));
-
-            ReturnValue<List<WDS_BookPurposeSettItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_BookPurposeSettItem>>>(workerContent);
-
-            return ret.value;
-            }
-
-        /// <summary>
-        /// Function delete section setting of book car purpose for LogBook
-        /// ASP: DelBookPurposeSett
-        /// </summary>
-        /// <param name="purposeId"></param>
-        /// <returns></returns>
-        public async Task<IReturnValue<int>> DelBookPurposeSettAsync(int purposeId)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("purposeId", purposeId),
-            };
-
-            var workerContent = ReadResponseContent(
-                await SendHttpPostAsync("DelBookPurposeSett", parametersBody));
-
-            return await JsonConvert.DeserializeObjectAsync<ReturnValue<int>>(workerContent);
-        }
-
-        /// <summary>
-        /// Section setting of book car purpose 2 for LogBook
-        /// ASP: SetBookPurposeSett2
-        /// </summary>
-        /// <param name="item"></param>
-        /// <returns></returns>
-        public async Task<IReturnValue<int>> SetBookPurposeSett2Async(WDS_BookPurposeSettItem item)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("item", item),
-            };
-
-            var workerContent = ReadResponseContent(
-                await SendHttpPostAsync("SetBookPurposeSett2", parametersBody));
-
-            return await JsonConvert.DeserializeObjectAsync<ReturnValue<int>>(workerContent);
-        }
-
-        /// <summary>
-        /// Function return section setting of book car purpose 2 for LogBook
-        /// ASP: GetBookPurposeSett2
-        /// </summary>
-        /// <returns></returns>
-        public async Task<IEnumerable<WDS_BookPurposeSettItem>> GetBookPurposeSett2Async()
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-            };
-
-            var workerContent = ReadResponseContent(
-                await SendHttpPostAsync("GetBookPurposeSett2", parametersBody));
-
-            ReturnValue<List<WDS_BookPurposeSettItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_BookPurposeSettItem>>>(workerContent);
-
-            return ret.value;
-            }
-
-        /// <summary>
-        /// Function delete section setting of book car purpose 2 for LogBook
-        /// ASP: DelBookPurposeSett2
-        /// </summary>
-        /// <param name="purposeId"></param>
-        /// <returns></returns>
-        public async Task<IReturnValue<int>> DelBookPurposeSett2Async(int purposeId)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("purposeId", purposeId),
-            };
-
-            var workerContent = ReadResponseContent(
-                await SendHttpPostAsync("DelBookPurposeSett2", parametersBody));
-
-            return await JsonConvert.DeserializeObjectAsync<ReturnValue<int>>(workerContent);
-        }
 
         /// <summary>
         /// Registers a GCM id for the given cars
@@ -293,27 +127,6 @@ namespace BrasaLor.Webdispecink.Api
         }
 
         /// <summary>
-        /// Zjistí aktuální nastavení wd fleet
-        /// </summary>
-        /// <param name="carId">Autoid</param>
-        /// <returns>Nastavení wd fleet info</returns>
-        public async Task<WDS_WDFleetSettItem> GetWDFleetSettAsync(int carId)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("carId", carId),
-            };
-
-            var workerContent = ReadResponseContent(
-                await SendHttpPostAsync("GetWDFleetSett", parametersBody));
-
-            ReturnValue<WDS_WDFleetSettItem> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<WDS_WDFleetSettItem>>(workerContent);
-
-            return ret.value;
-            }
-
-        /// <summary>
         /// Uloží aktuální nastavení wd fleet
         /// </summary>
         /// <param name="item">Settings</param>
@@ -348,7 +161,7 @@ namespace BrasaLor.Webdispecink.Api
                 await SendHttpPostAsync("GetReachLeaveMess", parametersBody));
 
             ReturnValue<List<WDS_ReachLeaveMessItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_ReachLeaveMessItem>>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<List<WDS_ReachLeaveMessItem>>>(workerContent);
 
             return ret.value;
             }
@@ -364,31 +177,10 @@ namespace BrasaLor.Webdispecink.Api
                 await SendHttpPostAsync("GetCarsList2", parametersBody));
 
             ReturnValue<List<WDS_CarItem2>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_CarItem2>>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<List<WDS_CarItem2>>>(workerContent);
 
             return ret.value;
             }
-
-        /// <summary>
-        /// Possibility of reading alarms (single metrics from Setting car alarms table).
-        /// </summary>
-        /// <param name="carId">Input (optional) for power users- if 0 then current user</param>
-        /// <returns>
-        /// value is JSON array: WDS_CarSwAlarmItem[]
-        /// </returns>
-        /// <remarks>ASP: GetSWAlarms, Authorization: User</remarks>
-        public async Task<IReturnValue<int>> GetSWAlarmsAsync(int carId)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter(nameof(carId), carId),
-            };
-
-            var workerContent = ReadResponseContent(
-                await SendHttpPostAsync("GetSWAlarms", parametersBody));
-
-            return await JsonConvert.DeserializeObjectAsync<ReturnValue<int>>(workerContent);
-        }
 
         /// <summary>
         /// Possibility of setting alarms (single metrics from Setting car alarms table).
@@ -413,7 +205,7 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(
                 await SendHttpPostAsync("SetSWAlarms", parametersBody));
 
-            return await JsonConvert.DeserializeObjectAsync<ReturnValue<int>>(workerContent);
+            return JsonConvert.DeserializeObject<ReturnValue<int>>(workerContent);
         }
 
         /// <summary>
@@ -433,7 +225,7 @@ namespace BrasaLor.Webdispecink.Api
                 await SendHttpPostAsync("GetCarsListGeneral", parametersBody));
 
             ReturnValue<List<WDS_CarGeneralItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_CarGeneralItem>>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<List<WDS_CarGeneralItem>>>(workerContent);
 
             return ret.value;
         }
@@ -451,7 +243,7 @@ namespace BrasaLor.Webdispecink.Api
                 await SendHttpPostAsync("GetCarsGroups", new KeyValuePair<string, string>[] { }));
 
             ReturnValue<List<WDS_GroupItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_GroupItem>>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<List<WDS_GroupItem>>>(workerContent);
 
             return ret.value;
             }
@@ -484,28 +276,6 @@ namespace BrasaLor.Webdispecink.Api
         }
 
         /// <summary>
-        /// Possibility of reading alarms (single metrics from Setting car alarms table).
-        /// </summary>
-        /// <param name="carId">Input (optional) for power users- if 0 then current user</param>
-        /// <returns>
-        ///  Value of single metrics
-        ///  Error code and describe
-        /// </returns>
-        /// <remarks>ASP: GetSWAlarms2User, Authorization: User</remarks>
-        public async Task<GetSWAlarms2UserReturnValue> GetSWAlarms2UserAsync(int carId)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter(nameof(carId), carId),
-            };
-
-            var workerContent = ReadResponseContent(
-                await SendHttpPostAsync("GetSWAlarms2User", parametersBody));
-
-            return await JsonConvert.DeserializeObjectAsync<GetSWAlarms2UserReturnValue>(workerContent);
-        }
-
-        /// <summary>
         /// Possibility of setting alarms (single metrics from Setting car alarms table).
         /// </summary>
         /// <param name="carId">Input (optional) for power users- if 0 then current user</param>
@@ -527,27 +297,7 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(
                 await SendHttpPostAsync("SetSWAlarms2User", parametersBody));
 
-            return await JsonConvert.DeserializeObjectAsync<SetSWAlarms2UserReturnValue>(workerContent);
-        }
-
-        /// <summary>Possibility of set data in general information in automobiles.`f1` and `f2` and `f5` Is the report field TASK
-        /// </summary>
-        /// <param name="item">Car data</param>
-        /// <returns>
-        /// Return code and error description.
-        /// </returns>
-        /// <remarks>ASP: SetCarGeneral, Authorization: User</remarks>
-        public async Task<SetCarGeneralReturnValue> SetCarGeneralAsync(WDS_CarGeneralItem item)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter(nameof(item), item)
-            };
-
-            var workerContent = ReadResponseContent(
-                await SendHttpPostAsync("SetCarGeneral", parametersBody));
-
-            return await JsonConvert.DeserializeObjectAsync<SetCarGeneralReturnValue>(workerContent);
+            return JsonConvert.DeserializeObject<SetSWAlarms2UserReturnValue>(workerContent);
         }
 
         internal WebdispecinkClient(string company, string username, string password, string domainKey)
@@ -620,7 +370,7 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(await SendHttpPostAsync("GetCarsIDPosition", parametersBody));
 
             ReturnValue<List<WDS_Position2>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_Position2>>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<List<WDS_Position2>>>(workerContent);
 
             return ret.value;
             }
@@ -641,7 +391,7 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(await SendHttpPostAsync("GetDatePositions", parametersBody));
 
             ReturnValue<List<WDS_RoutePositionsItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_RoutePositionsItem>>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<List<WDS_RoutePositionsItem>>>(workerContent);
 
             return ret.value;
             }
@@ -663,51 +413,7 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(await SendHttpPostAsync("GetRoutePositions2", parametersBody));
 
             ReturnValue<WDS_RoutePositionsSumItem> ret =
-               await JsonConvert.DeserializeObjectAsync<ReturnValue<WDS_RoutePositionsSumItem>>(workerContent);
-
-            return ret.value;
-            }
-
-        /// <summary>
-        /// Get data from logbook
-        /// </summary>
-        /// <remarks>ASP: GetCarLogBook</remarks>
-        public async Task<IEnumerable<WDS_LogBookItem>> GetCarLogBookAsync(int carId, DateTime dateFrom, DateTime dateTo)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("pUserID", PowerUserID),
-                AddParameter("carId", carId),
-                AddParameter("dateFrom", dateFrom.ToString("yyyy-MM-dd")),
-                AddParameter("dateTo", dateTo.ToString("yyyy-MM-dd"))
-            };
-
-            var workerContent = ReadResponseContent(await SendHttpPostAsync("GetCarLogBook", parametersBody));
-
-            ReturnValue<List<WDS_LogBookItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_LogBookItem>>>(workerContent);
-
-            return ret.value;
-            }
-
-        /// <summary>
-        /// Get data from logbook
-        /// </summary>
-        /// <remarks>ASP: GetCarLogBook2</remarks>
-        public async Task<IEnumerable<WDS_LogBook2Item>> GetCarLogBook2Async(int carId, DateTime GMTDateFrom, DateTime GMTDateTo)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("pUserID", PowerUserID),
-                AddParameter("carId", carId),
-                AddParameter("GMTDateFrom", GMTDateFrom.ToString("yyyy-MM-dd")),
-                AddParameter("GMTDateTo", GMTDateTo.ToString("yyyy-MM-dd"))
-            };
-
-            var workerContent = ReadResponseContent(await SendHttpPostAsync("GetCarLogBook2", parametersBody));
-
-            ReturnValue<List<WDS_LogBook2Item>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_LogBook2Item>>>(workerContent);
+               JsonConvert.DeserializeObject<ReturnValue<WDS_RoutePositionsSumItem>>(workerContent);
 
             return ret.value;
             }
@@ -730,71 +436,10 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(await SendHttpPostAsync("GetCarValues", parametersBody));
 
             ReturnValue<List<WDS_CarValueItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_CarValueItem>>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<List<WDS_CarValueItem>>>(workerContent);
 
             return ret.value;
             }
-
-        /// <summary>
-        /// Get automobile position
-        /// </summary>
-        /// <remarks>ASP: GetCarPosition, Authorization: Auth key</remarks>
-        public async Task<WDS_Position> GetCarPositionAsync(int carId)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("pUserID", PowerUserID),
-                AddParameter("carId", carId),
-            };
-
-            var workerContent = ReadResponseContent(await SendHttpPostAsync("GetCarPosition", parametersBody));
-
-            ReturnValue<WDS_Position> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<WDS_Position>>(workerContent);
-
-            return ret.value;
-            }
-
-        /// <summary>
-        /// Get data from logbook
-        /// </summary>
-        /// <remarks>ASP: GetCarLogBook3</remarks>
-        public async Task<IEnumerable<WDS_LogBookItem>> GetCarLogBook3Async(int carId, DateTime dateFrom, DateTime dateTo)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("pUserID", PowerUserID),
-                AddParameter("carId", carId),
-                AddParameter("dateFrom", dateFrom.ToString("yyyy-MM-dd HH:mm:ss")),
-                AddParameter("dateTo", dateTo.ToString("yyyy-MM-dd HH:mm:ss"))
-            };
-
-            var workerContent = ReadResponseContent(await SendHttpPostAsync("GetCarLogBook3", parametersBody));
-
-            ReturnValue<List<WDS_LogBookItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_LogBookItem>>>(workerContent);
-
-            return ret.value;
-            }
-
-        /// <summary>
-        /// Write costs
-        /// </summary>
-        /// <param name="costData">The variable contains the object of the relationship of costs</param>
-        /// <returns>Returns the new ID</returns>
-        /// <remarks>ASP: SetCarCosts</remarks>
-        public async Task<IReturnValue<int>> SetCarCostsAsync(WDS_CarCostsItem costData)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("pUserID", PowerUserID),
-                AddParameter("costData", costData),
-            };
-
-            var workerContent = ReadResponseContent(await SendHttpPostAsync("SetCarCosts", parametersBody));
-
-            return await JsonConvert.DeserializeObjectAsync<ReturnValue<int>>(workerContent);
-        }
 
         /// <summary>
         /// Delete costs from logbook
@@ -813,7 +458,7 @@ namespace BrasaLor.Webdispecink.Api
 
             var workerContent = ReadResponseContent(await SendHttpPostAsync("DelCarCosts", parametersBody));
 
-            return await JsonConvert.DeserializeObjectAsync<ReturnValue<int>>(workerContent);
+            return JsonConvert.DeserializeObject<ReturnValue<int>>(workerContent);
         }
 
         /// <summary>
@@ -833,7 +478,7 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(await SendHttpPostAsync("GetCarCosts", parametersBody));
 
             ReturnValue<List<WDS_CarCostsItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_CarCostsItem>>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<List<WDS_CarCostsItem>>>(workerContent);
 
             return ret.value;
             }
@@ -862,60 +507,10 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(await SendHttpPostAsync("GetMess", parametersBody));
 
             ReturnValue<List<WDS_MessItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_MessItem>>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<List<WDS_MessItem>>>(workerContent);
 
             return ret.value;
             }
-
-        /// <summary>
-        /// Write user message to Garmin 296 (info, phone, sms)
-        /// </summary>
-        /// <param name="carId">Car Id (WDS_Car.carId)</param>
-        /// <param name="ew">Position ew</param>
-        /// <param name="el">Position el</param>
-        /// <param name="message">Message to driver</param>
-        /// <returns>Errors</returns>
-        /// <remarks>ASP: SendUserMessToGarmin</remarks>
-        public async Task<IReturnValue<int>> SendUserMessToGarminAsync(int carId, float ew, float el, string message)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("pUserID", PowerUserID),
-                AddParameter("carId", carId),
-                AddParameter("ew", ew),
-                AddParameter("el", el),
-                AddParameter("message", message)
-            };
-
-            var workerContent = ReadResponseContent(await SendHttpPostAsync("SendUserMessToGarmin", parametersBody));
-
-            return await JsonConvert.DeserializeObjectAsync<ReturnValue<int>>(workerContent);
-        }
-
-        /// <summary>
-        /// Set message status
-        /// </summary>
-        /// <param name="messId">ID message (WD_Messages.ID)</param>
-        /// <param name="type">Type of message (WD_Messages.bitType): 1 - Navigation messages, 2 - Service messages (WD_Messages.bitType)</param>
-        /// <param name="status">Status of message: 0 - not assign yet (WD_Messages.bitDone)</param>
-        /// <param name="GMTActionTime"></param>
-        /// <returns>Errors</returns>
-        /// <remarks>ASP: SetMessStatus</remarks>
-        public async Task<IReturnValue<int>> SetMessStatusAsync(int messId, int type, int status, DateTime GMTActionTime)
-        {
-            var parametersBody = new KeyValuePair<string, string>[]
-            {
-                AddParameter("pUserID", PowerUserID),
-                AddParameter("messId", messId),
-                AddParameter("type", type),
-                AddParameter("status", status),
-                AddParameter("GMTActionTime", GMTActionTime.ToString("yyyy-MM-dd HH:mm:ss"))
-            };
-
-            var workerContent = ReadResponseContent(await SendHttpPostAsync("SetMessStatus", parametersBody));
-
-            return await JsonConvert.DeserializeObjectAsync<ReturnValue<int>>(workerContent);
-        }
 
         /// <summary>
         /// Call of ratings driver (dangerous driving)
@@ -942,7 +537,7 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(await SendHttpPostAsync("GetDriverRatingAccel", parametersBody));
 
             ReturnValue<List<WDS_DriverRatingAccelItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_DriverRatingAccelItem>>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<List<WDS_DriverRatingAccelItem>>>(workerContent);
 
             return ret.value;
             }
@@ -961,7 +556,7 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(await SendHttpPostAsync("GetDriversList", parametersBody));
 
             ReturnValue<List<WDS_DriverItem>> ret =
-                await JsonConvert.DeserializeObjectAsync<ReturnValue<List<WDS_DriverItem>>>(workerContent);
+                JsonConvert.DeserializeObject<ReturnValue<List<WDS_DriverItem>>>(workerContent);
 
             return ret.value;
             }
