@@ -263,54 +263,6 @@ namespace BrasaLor.Webdispecink.Api
         }
 
         /// <summary>
-        /// __Asynchronne__ volanie `get_FMS_DrivingStyle`. Funkcia vráti údaje o behaní najazdenej a stráveného času podla jednotlivých regulií jízdy.
-        /// </summary>
-        /// <param name="_idcar">ID UP vozidla .</param>
-        /// <param name="_casod">Čas od v tvare "YYYY-MM-DD HH:MM:SS"<br/>alebo najbližší zaznam pred zadáným časom (hodnoty 1 a 2) alebo  najbližší aj za zadáním časom v prípade hodnoty 3.</param>
-        /// <param name="_casdo">Čas do v tvare "YYYY-MM-DD HH:MM:SS"</param>
-        /// <remarks>\Poznámka: Login sa musí vykonať (serverové volanie `wds_login`) <u>pred</u> vykonáním tejto metódy.</remarks>
-        /// <returns>WDS_FMS_DrivingStyleItem[]</returns>
-        public async Task<IEnumerable<WDS_FMS_DrivingStyleItem>> GetFMS_DrivingStyleAsync(int _idcar, string _casod, string _casdo)
-        {
-            var api = "get_FMS_DrivingStyle";
-
-            var Params = new Dictionary<string, object>
-            {
-                { "_idcar", _idcar },
-                { "_casod", _casod },
-                { "_casdo", _casdo }
-            };
-
-            if (LOG_EXTENDED) LogInfoAPI(api);
-            return await
-            CreateRequest<IEnumerable<WDS_FMS_DrivingStyleItem>>(api, Params, HttpMethod.Get);
-        }
-
-        /// <summary>
-        /// __Asynchronne__ volanie `get_Tachograph`. Funkcia vráti výpis pre tached podla vozidla.
-        /// </summary>
-        /// <param name="_od">Čas od v tvare "YYYY-MM-DD HH:MM:SS"<br/>alebo najbližší zaznam pred zadáným časom (hodnoty 1 a 2) alebo  najbližší aj za zadáním časom v prípade hodnoty 3.</param>
-        /// <param name="_do">Čas do v tvare "YYYY-MM-DD HH:MM:SS"</param>
-        /// <param name="_idcar">ID UP vozidla .</param>
-        /// <remarks>\Poznámka: Login sa musí vykonať (serverové volanie `wds_login`) <u>pred</u> vykonáním tejto metódy.</remarks>
-        /// <returns>WDS_TachographItem</returns>
-        public async Task<IEnumerable<WDS_TachographItem>> GetTachographAsync(string _od, string _do, int _idcar)
-        {
-            var api = "get_Tachograph";
-
-            var Params = new Dictionary<string, object>
-            {
-                { "_od", _od },
-                { "_do", _do },
-                { "_carid", _idcar }
-            };
-
-            if (LOG_EXTENDED) LogInfoAPI(api);
-            return await
-            CreateRequest<IEnumerable<WDS_TachographItem>>(api, Params, HttpMethod.Get);
-        }
-
-        /// <summary>
         /// __Asynchronne__ volanie `get_TachographDriver`. Funkcia vráti záznam pre tacho karatu vodiča.
         /// </summary>
         /// <param name="_iddriver">ID vodiča .</param>
@@ -655,96 +607,6 @@ namespace BrasaLor.Webdispecink.Api
         }
 
         /// <summary>
-        /// __Asynchronne__ volanie `log_Access`. Funkcia zapíše prístup do evidenčnej tabuľky WDS_log_access.
-        /// </summary>
-        /// <param name="_platform">Verzia platformy (verzia API).</param>
-        /// <param name="_OSVersionCode">OS version code.</param>
-        /// <param name="_OSversionName">OS version name.</param>
-        /// <param name="_DeviceMan">Device manufactug.</param>
-        /// <param name="_DeviceMod">Device model.</param>
-        /// <param name="_AppCode">App version code.</param>
-        /// <param name="_AppName">App version name.</param>
-        /// <param name="_AppVersion">Application version.</param>
-        /// <param name="_IMEI">IMEI.</param>
-        /// <param name="_Operator">Operatpor.</param>
-        /// <param name="_UpdaterAppVersion">Updater app: versionCode.</param>
-        /// <param name="_UpdaterAppVersionName">Updater app: versionName.</param>
-        /// <remarks>\Poznámka: Login sa musí vykonať (serverové volanie `wds_login`) <u>pred</u> vykonáním tejto metódy.</remarks>
-        /// <returns>Vracia záznam WDS_LogAccessItem.</returns>
-        public async Task<WDS_LogAccessItem> LogAccessAsync(int _platform, int _OSVersionCode, string _OSversionName, string _DeviceMan, string _DeviceMod, int _AppCode, string _AppName, int _AppVersion, string _IMEI, string _Operator, string _UpdaterAppVersion, string _UpdaterAppVersionName)
-        {
-            var api = "log_Access";
-
-            var _Params = new Dictionary<string, object>
-            {
-                { "_platform", _platform },
-                { "_OSVersionCode", _OSVersionCode },
-                { "_OSversionName", _OSversionName },
-                { "_DeviceMan", _DeviceMan },
-                { "_DeviceMod", _DeviceMod },
-                { "_AppCode", _AppCode },
-                { "_AppName", _AppName },
-                { "_AppVersion", _AppVersion },
-                { "_IMEI", _IMEI },
-                { "_Operator", _Operator},
-                { "_UpdaterAppVersion",_UpdaterAppVersion },
-                { "_UpdaterAppVersionName",_UpdaterAppVersionName }
-            };
-
-            if (LOG_EXTENDED) LogInfoAPI(api);
-            return await
-            CreateRequest<WDS_LogAccessItem>(api, _Params, HttpMethod.Get);
-        }
-
-        /// <summary>
-        /// __Asynchronne__ volanie `get_TankRules`. Funkcia vráti doporučenia pre načerpanie paliva v mieste stavu nádrže za zadánú trasu UP.
-        /// </summary>
-        /// <param name="_casod">Časový interval od (YYYY-MM-DD hh:mm:ss ).</param>
-        /// <param name="_casdo">Časový interval do (YYYY-MM-DD hh:mm:ss ).</param>
-        /// <param name="_typSmernice">Id smernice (0 žiadne/nezadané).</param>
-        /// <remarks>\Poznámka: Login sa musí vykonať (serverové volanie `wds_login`) <u>pred</u> vykonáním tejto metódy.</remarks>
-        /// <returns>WDS_TankRulesItem[]</returns>
-        public async Task<IEnumerable<WDS_TankRulesItem>> GetTankRulesAsync(string _casod, string _casdo, int _typSmernice)
-        {
-            var api = "get_TankRules";
-
-            var _Params = new Dictionary<string, object>
-            {
-                { "_casod", _casod },
-                { "_casdo", _casdo },
-                { "_typSmernice", _typSmernice }
-            };
-
-            if (LOG_EXTENDED) LogInfoAPI(api);
-            return await
-            CreateRequest<IEnumerable<WDS_TankRulesItem>>(api, _Params, HttpMethod.Get);
-        }
-
-        /// <summary>
-        /// __Asynchronne__ volanie `get_UserPointActions`. Funkcia  vracia zoznam užívatelských akcií realizovaných vodičom/vozidlom.
-        /// </summary>
-        /// <param name="_CarId">Idcar.</param>
-        /// <param name="_IdPoint">Idpoint.</param>
-        /// <param name="_IdPointAction">Idpointaction.</param>
-        /// <remarks>\Poznámka: Login sa musí vykonať (serverové volanie `wds_login`) <u>pred</u> vykonáním tejto metódy.</remarks>
-        /// <returns>WDS_UserPointActionItem[]</returns>
-        public async Task<IEnumerable<WDS_UserPointActionItem>> GetUserPointActionsAsync(int _CarId, int _IdPoint, int _IdPointAction)
-        {
-            var api = "get_UserPointActions";
-
-            var _Params = new Dictionary<string, object>
-            {
-                { "_CarId", _CarId},
-                { "_IdPoint", _IdPoint },
-                { "_IdPointAction", _IdPointAction }
-            };
-
-            if (LOG_EXTENDED) LogInfoAPI(api);
-            return await
-            CreateRequest<IEnumerable<WDS_UserPointActionItem>>(api, _Params, HttpMethod.Get);
-        }
-
-        /// <summary>
         /// __Asynchronne__ volanie `set_UserPointActions`. Funkcia vracia hodnotu 1 pri správnej akcii alebo wrror thows exception. Funkcia pridá alebo editužívatelské akcie realizované vodičom/vozidlom. Pokiaľ _IdPointAction je rovné 0, potom sa vykonáva akcia pridania záznamu, inak sa vykoná akcia editácie záznamu s _IdPointAction zhodným s danou hodnotou.
         /// </summary>
         /// <param name="_UserPointActionItem">Položka.</param>
@@ -997,29 +859,6 @@ namespace BrasaLor.Webdispecink.Api
         }
 
         /// <summary>
-        /// __Asynchronne__ volanie `get_SWAlarms`. Funkcia na základe parametra vráti zoznam výstrah (Alarmov) pre danú smerničku.
-        /// </summary>
-        /// <param name="_carid">Id vozidla (vehicle) .</param>
-        /// <remarks>\Poznámka: Login sa musí vykonať (serverové volanie `wds_login`) <u>pred</u> vykonáním tejto metódy.</remarks>
-        /// <returns>1 v prípade OK a set SWAlarm na router.</returns>
-        public async Task<int> GetSWAlarmsAsync(int _carid)
-        {
-            var api = "get_SWAlarms";
-
-            var _Params = new Dictionary<string, object>
-            {
-                { "_carid", _carid }
-            };
-
-            if (LOG_EXTENDED) LogInfoAPI(api);
-            var result = await
-            CreateRequest(api, _Params);
-
-            CParser parser = new CParser();
-            return parser.ToIntOrDefault(result);
-        }
-
-        /// <summary>
         /// __Asynchronne__ volanie `set_SWAlarms`. To set alarm on the router.
         /// </summary>
         /// <param name="_carid">Car id.</param>
@@ -1036,29 +875,6 @@ namespace BrasaLor.Webdispecink.Api
                 { "_carid", _carid },
                 {"_key", _key }, 
                 { "_value", _value }
-            };
-
-            if (LOG_EXTENDED) LogInfoAPI(api);
-            var result = await
-            CreateRequest(api, _Params);
-
-            CParser parser = new CParser();
-            return parser.ToIntOrDefault(result);
-        }
-
-        /// <summary>
-        /// __Asynchronne__ volanie `set_SWAlarmsto_user`. To set alarm to user.
-        /// </summary>
-        /// <param name="_carid">Car id.</param>
-        /// <remarks>\Poznámka: Login sa musí vykonať (serverové volanie `wds_login`) <u>pred</u> vykonáním tejto metódy.</remarks>
-        /// <returns>1 v prípade OK a set SWAlarm na router.</returns>
-        public async Task<int> GetSWAlarms2UserAsync(int _carid)
-        {
-            var api = "set_SWAlarmsto_user";
-
-            var _Params = new Dictionary<string, object>
-            {
-                { "_carid", _carid }
             };
 
             if (LOG_EXTENDED) LogInfoAPI(api);
