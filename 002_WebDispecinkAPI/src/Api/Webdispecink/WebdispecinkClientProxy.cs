@@ -120,36 +120,6 @@ namespace BrasaLor.Webdispecink.Api
             }
             return iResult;
         }
-        public async Task<IEnumerable<WDS_FileListItem>> GetFileListAsync(String _DateFrom, String _DateTo, int _IdCar)
-        {
-            IEnumerable<WDS_FileListItem> rResult = null;
-            try
-            {
-                string aRoute = $"Files/Get/?IdCar={_IdCar}&datefrom={_DateFrom}&dateto={_DateTo}";
-                String str = await DoGETAsync(aRoute);
-                rResult = FormValues.FormResultArrToType<WDS_FileListItem>(str);
-            }
-            catch(Exception e)
-            {
-                OnError(Method: "GetFileList", Message: e.Message);
-            }
-            return rResult;
-        }
-        public async Task<IEnumerable<WDS_FileListItem>> GetFileList2Async(String _DateFrom, String _DateTo, int _Id, String _IdType)
-        {
-            IEnumerable<WDS_FileListItem> rResult = null;
-            try
-            {
-                string aRoute = $"Files/Get2/?Id={_Id}&datefrom={_DateFrom}&dateto={_DateTo}&idtype={_IdType}";
-                String str = await DoGETAsync(aRoute);
-                rResult = FormValues.FormResultArrToType<WDS_FileListItem>(str);
-            }
-            catch (Exception e)
-            {
-                OnError(Method: "GetFileList2", Message: e.Message);
-            }
-            return rResult;
-        }
         public async Task<IEnumerable<WDS_FileListItem>> GetFileListDDDAsync(String _DateFrom, String _DateTo, int _IdCar, int _IdDriver)
         {
             IEnumerable<WDS_FileListItem> rResult = null;
@@ -162,20 +132,6 @@ namespace BrasaLor.Webdispecink.Api
             catch (Exception e)
             {
                 OnError(Method: "GetFileListDDDAsync", Message: e.Message);
-            }
-            return rResult;
-        }
-        public async Task<String> GetFileAsync(int _IdFile)
-        {
-            string rResult = null;
-            try
-            {
-                string aRoute = $"Files/GetFile/?idfile={_IdFile}";
-                rResult = await DoGETAsync(aRoute);
-            }
-            catch (Exception e)
-            {
-                OnError(Method: "GetFileAsync", Message: e.Message);
             }
             return rResult;
         }
@@ -209,21 +165,6 @@ namespace BrasaLor.Webdispecink.Api
             return iResult;
         }
 
-        public async Task<IEnumerable<WDS_FileTypeItem>> GetFileTypeAsync()
-        {
-            IEnumerable<WDS_FileTypeItem> rResult = null;
-            try
-            {
-                string aRoute = $"Files/GetType/";
-                String str = await DoGETAsync(aRoute);
-                rResult = FormValues.FormResultArrToType<WDS_FileTypeItem>(str);
-            }
-            catch (Exception e)
-            {
-                OnError(Method: "GetFileType", Message: e.Message);
-            }
-            return rResult;
-        }
         public async Task<int> SetFileTypeAsync(int _IdType, string _Name)
         {
             int iResult = -1;
@@ -378,21 +319,6 @@ namespace BrasaLor.Webdispecink.Api
             return rResult;
         }
 
-        public async Task<IEnumerable<WDS_User2LPISItem>> GetUser2LPISAsync(int _IdUser)
-        {
-            IEnumerable<WDS_User2LPISItem> rResult = null;
-            try
-            {
-                string aRoute = $"Maps/GetUser2LPIS/?iduser={_IdUser}";
-                String str = await DoGETAsync(aRoute);
-                rResult = FormValues.FormResultArrToType<WDS_User2LPISItem>(str);
-            }
-            catch (Exception e)
-            {
-                OnError(Method: "GetUser2LPIS", Message: e.Message);
-            }
-            return rResult;
-        }
         public async Task<int> SetUser2LPISAsync(int _IdUser, String _Number)
         {
             int iResult = -1;
@@ -478,21 +404,6 @@ namespace BrasaLor.Webdispecink.Api
         #endregion
 
         #region wdFleet
-        public async Task<WDS_WDFleetSettItem> GetWDFleetSettAsync(int _IdCar)
-        {
-            WDS_WDFleetSettItem iResult = null;
-            try
-            {
-                string aRoute = $"wdFleet/GetSett/?idcar={_IdCar}";
-                String str = await DoGETAsync(aRoute);
-                iResult = FormValues.FormResultToType<WDS_WDFleetSettItem>(str);
-            }
-            catch (Exception e)
-            {
-                OnError(Method: "GetWDFleetSett", Message: e.Message);
-            }
-            return iResult;
-        }
         public async Task<int> SetWDFleetSettAsync(WDS_WDFleetSettItem _WDFSettItem)
         {
             int rResult = -1;
@@ -527,38 +438,6 @@ namespace BrasaLor.Webdispecink.Api
             }
             return rResult;
         }
-        public async Task<WDS_WDFleetDataItem> GetWDFleetDataAsync(int _IdCar, String[] _IdPosArr, String[] _CarEtaArr, String[] _WDFSett, String[] _RouteCarArr, String[] _MessArr, int _RouteApproximatePoints, int _BackgroundCall)
-        {
-            WDS_WDFleetDataItem iResult = null;
-            try
-            {
-                String strPosArr = FormValues.FormTypeToArr<String>(_IdPosArr);
-                String strCarEtaArr = FormValues.FormTypeToArr<String>(_CarEtaArr);
-                String strWDFSett = FormValues.FormTypeToArr<String>(_WDFSett);
-                String strRouteCarArr = FormValues.FormTypeToArr<String>(_RouteCarArr);
-                String strMessArr = FormValues.FormTypeToArr<String>(_MessArr);
-
-                List<KeyValuePair<string, string>> keyValues = new List<KeyValuePair<string, string>>();
-                keyValues.Add(new KeyValuePair<string, string>(JsonData.Fields.IdCar, _IdCar.ToString()));
-                keyValues.Add(new KeyValuePair<string, string>(JsonData.Fields.lstIdPos, strPosArr));
-                keyValues.Add(new KeyValuePair<string, string>(JsonData.Fields.CarEta, strCarEtaArr));
-                keyValues.Add(new KeyValuePair<string, string>(JsonData.Fields.WDFSett, strWDFSett));
-                keyValues.Add(new KeyValuePair<string, string>(JsonData.Fields.RouteCar, strRouteCarArr));
-                keyValues.Add(new KeyValuePair<string, string>(JsonData.Fields.lstMessages, strMessArr));
-                keyValues.Add(new KeyValuePair<string, string>(JsonData.Fields.RouteApproximatePoints, _RouteApproximatePoints.ToString()));
-                keyValues.Add(new KeyValuePair<string, string>(JsonData.Fields.BackgroundCall, _BackgroundCall.ToString()));
-                FormUrlEncodedContent frmCntnt = new FormUrlEncodedContent(keyValues.ToArray());
-
-                String str = await DoPOSTAsync(frmCntnt, "wdFleet/GetData/");
-                iResult = new WDS_WDFleetDataItem(str);
-            }
-            catch (Exception e)
-            {
-                OnError(Method: "GetWDFleetData", Message: e.Message);
-            }
-            return iResult;
-        }
-
         public async Task<IEnumerable<WDS_PurposeSettItem>> GetPurposeSettAsync(String _DateFrom, String _DateTo, int _IdCar)
         {
             IEnumerable<WDS_PurposeSettItem> rResult = null;
@@ -704,22 +583,6 @@ namespace BrasaLor.Webdispecink.Api
             }
             return iResult;
         }
-        public async Task<IEnumerable<WDS_TachoCarItem>> GetTachoCarsListAsync()
-        {
-            IEnumerable<WDS_TachoCarItem> rResult = null;
-            try
-            {
-                string aRoute = $"wdFleet/GetTachoCarsList/";
-                String str = await DoGETAsync(aRoute);
-                rResult = FormValues.FormResultArrToType<WDS_TachoCarItem>(str);
-            }
-            catch (Exception e)
-            {
-                OnError(Method: "GetTachoCarsList", Message: e.Message);
-            }
-            return rResult;
-        }
-
         public async Task<IEnumerable<WDS_Car4wayItem>> GetCar4wayAsync(String _DateFrom, String _DateTo, int _IdCar)
         {
             IEnumerable<WDS_Car4wayItem> rResult = null;

@@ -401,6 +401,11 @@ namespace BrasaLor.Webdispecink.Api.Types
         /// </summary>
         public Int32 Area { get; set; }
 
+        /// <summary>
+        /// Form fields of this item for the route POSTs.
+        /// </summary>
+        public Dictionary<String, FieldsNames> Fields { get { return FieldsNames.Of(this); } }
+
         #endregion Public properties
     }
 
@@ -960,6 +965,11 @@ namespace BrasaLor.Webdispecink.Api.Types
         /// </summary>
         public Int32 SygicMapDetails { get; set; }
 
+        /// <summary>
+        /// Form fields of this item for the route POSTs.
+        /// </summary>
+        public Dictionary<String, FieldsNames> Fields { get { return FieldsNames.Of(this); } }
+
         #endregion Public properties
     }
 
@@ -1056,6 +1066,11 @@ namespace BrasaLor.Webdispecink.Api.Types
         /// Id uživatele - neřešit.
         /// </summary>
         public Int32 IdUser { get; set; }
+
+        /// <summary>
+        /// Form fields of this item for the route POSTs.
+        /// </summary>
+        public Dictionary<String, FieldsNames> Fields { get { return FieldsNames.Of(this); } }
        
         #endregion Public properties
     }
@@ -1164,6 +1179,11 @@ namespace BrasaLor.Webdispecink.Api.Types
         /// Id uživatele.
         /// </summary>
         public Int32 IdUser { get; set; }
+
+        /// <summary>
+        /// Form fields of this item for the route POSTs.
+        /// </summary>
+        public Dictionary<String, FieldsNames> Fields { get { return FieldsNames.Of(this); } }
 
         #endregion Public properties
     }

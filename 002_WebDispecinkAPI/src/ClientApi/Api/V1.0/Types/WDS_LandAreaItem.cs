@@ -20,5 +20,6 @@ namespace BrasaLor.Webdispecink.Api.Types
 		public string Polygon { get; set; }
 		public int Disabled { get; set; }
 		public string DisableDate { get; set; }
+		public System.Collections.Generic.Dictionary<string, FieldsNames> Fields { get { return FieldsNames.Of(this); } }
 	}//WDS_LandAreaItem
 }
