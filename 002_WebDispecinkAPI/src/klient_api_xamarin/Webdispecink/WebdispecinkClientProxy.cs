@@ -34,17 +34,6 @@ namespace BrasaLor.Webdispecink.Api
 		}
 
 
-		/// <summary>
-		/// Club Driver Nastavenf voze
-		/// </summary>
-		/// <param name="_IdCar">ID vozidla v android tabletu</param>
-		/// <param name="_ForUser">ID user v app ms sql, 0 - pro cele vozidlo</param>
-		/// <returns>Settings in XML</returns>
-		public async Task<IEnumerable<WDS_CarSettingsItem>> GetCarSettingsAsync(int _IdCar, int _ForUser)
-		{
-			var resource = this.Url + String.Concat("APICarSettings?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&_IdCar=", _IdCar.ToString(), "&_ForUser=", _ForUser.ToString());
-			return await Select.SelectItemsAsync<WDS_CarSettingsItem>(ApiCommands.APICarSettings, resource, this.EGateAPI, this.Timeout, this._httpClient);
-		}
 
 
 
@@ -137,7 +126,10 @@ namespace BrasaLor.Webdispecink.Api
 
 		public async Task<IEnumerable<WDS_RoutePositionsItem>> GetDatePositionsAsync(int _IdCar, string _DateLocal)
 		{
-			return await GetCarsPositionAsync(_IdCar, _DateLocal);
+			var parameters = GetLoginParameters();
+			parameters.Add(new IntParameter("IdCar", _IdCar));
+			parameters.Add(new StringParameter("DateLocal", _DateLocal));
+			return await GetListAsync<WDS_RoutePositionsItem>("_getDatePositions", parameters.ToArray()).ConfigureAwait(false);
 		}
 
 
@@ -237,28 +229,8 @@ namespace BrasaLor.Webdispecink.Api
 
 
 
-		/// <summary>
-		/// ПРАВА пользователей
-		/// </summary>
-		/// <returns>Список пользователей</returns>
-		public async Task<IEnumerable<WDS_UserItem>> GetUsersAsync()
-		{
-			var resource = this.Url + String.Concat("APIUsers?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password);
-			return await Select.SelectItemsAsync<WDS_UserItem>(ApiCommands.APIUsers, resource, this.EGateAPI, this.Timeout, this._httpClient);
-
-		}
 
 
-		/// <summary>
-		/// ПРАВА юзеров - работа с юзерами
-		/// </summary>
-		/// <param name="_IdUser">ID пользователя</param>
-		/// <returns>Список пользователей с правами</returns>
-		public async Task<IEnumerable<WDS_User2Item>> GetUsers2Async(int _IdUser)
-		{
-			var resource = this.Url + String.Concat("APIUsers2?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&_IdUser=", _IdUser.ToString());
-			return await Select.SelectItemsAsync<WDS_User2Item>(ApiCommands.APIUsers2, resource, this.EGateAPI, this.Timeout, this._httpClient);
-		}
 
 
 		/// <summary>
@@ -465,7 +437,7 @@ namespace BrasaLor.Webdispecink.Api
 		/// <returns>1-Изменено.0-Ошибка</returns>
 		public async Task<int> UpdateUserAsync(WDS_UserItem _UserItem)
 		{
-			var resource = this.Url + String.Concat("APIUsersChange?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&UsIdUser=", _UserItem.UsIdUser.ToString(), "&UsDeviceLogin=", _UserItem.UsDeviceLogin, "&UsDevicePass=", _UserItem.UsDevicePass, "&UsFirstName=", _UserItem.UsFirstName, "&UsLastName=", _UserItem.UsLastName, "&UsGroupName=", _UserItem.UsGroupName, "&UsEmail=", _UserItem.UsEmail, "&UsTel=", _UserItem.UsTel, "&UsBlock=", _UserItem.UsBlock.ToString(), "&IdAgent=", _UserItem.IdAgent.ToString(), "&UsNote=", _UserItem.UsNote, "&UsTimeStampChangedCars=", _UserItem.UsTimeStampChangedCars, "&UsTimeStampChangedDrivers=", _UserItem.UsTimeStampChangedDrivers);
+			var resource = this.Url + String.Concat("APIUsersChange?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&UsIdUser=", _UserItem.IdUser.ToString(), "&UsDeviceLogin=", _UserItem.Username, "&UsDevicePass=", _UserItem.Pwd, "&UsFirstName=", _UserItem.UsFirstName, "&UsLastName=", _UserItem.UsLastName, "&UsGroupName=", _UserItem.UsGroupName, "&UsEmail=", _UserItem.Email, "&UsTel=", _UserItem.Mobil, "&UsBlock=", _UserItem.UsBlock.ToString(), "&IdAgent=", _UserItem.IdAgent.ToString(), "&UsNote=", _UserItem.Note, "&UsTimeStampChangedCars=", _UserItem.UsTimeStampChangedCars, "&UsTimeStampChangedDrivers=", _UserItem.UsTimeStampChangedDrivers);
 			return await Select.SelectIntValueAsync(ApiCommands.APIUser, resource, this.EGateAPI, this.Timeout, this._httpClient);
 
 		}
@@ -478,7 +450,7 @@ namespace BrasaLor.Webdispecink.Api
 		/// <returns>1-Изменено.0-Ошибка</returns>
 		public async Task<int> UpdateUser2Async(WDS_User2Item _UserItem)
 		{
-			var resource = this.Url + String.Concat("APIUsers2Change?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&UsIdUser=", _UserItem.UsIdUser.ToString(), "&UsDeviceLogin=", _UserItem.UsDeviceLogin, "&UsDevicePass=", _UserItem.UsDevicePass, "&UsFirstName=", _UserItem.UsFirstName, "&UsLastName=", _UserItem.UsLastName, "&UsGroupName=", _UserItem.UsGroupName, "&UsEmail=", _UserItem.UsEmail, "&UsTel=", _UserItem.UsTel, "&UsBlock=", _UserItem.UsBlock.ToString(), "&IdAgent=", _UserItem.IdAgent.ToString(), "&UsNote=", _UserItem.UsNote, "&UsTimeStampChangedCars=", _UserItem.UsTimeStampChangedCars, "&UsTimeStampChangedDrivers=", _UserItem.UsTimeStampChangedDrivers);
+			var resource = this.Url + String.Concat("APIUsers2Change?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&UsIdUser=", _UserItem.IdUser.ToString(), "&UsDeviceLogin=", _UserItem.Username, "&UsDevicePass=", _UserItem.Pwd, "&UsFirstName=", _UserItem.UsFirstName, "&UsLastName=", _UserItem.UsLastName, "&UsGroupName=", _UserItem.UsGroupName, "&UsEmail=", _UserItem.Email, "&UsTel=", _UserItem.Mobil, "&UsBlock=", _UserItem.UsBlock.ToString(), "&IdAgent=", _UserItem.IdAgent.ToString(), "&UsNote=", _UserItem.Note, "&UsTimeStampChangedCars=", _UserItem.UsTimeStampChangedCars, "&UsTimeStampChangedDrivers=", _UserItem.UsTimeStampChangedDrivers);
 			return await Select.SelectIntValueAsync(ApiCommands.APIUser, resource, this.EGateAPI, this.Timeout, this._httpClient);
 
 		}
@@ -580,16 +552,6 @@ namespace BrasaLor.Webdispecink.Api
 
 
 
-		/// <summary>
-		/// Get Cargroup List
-		/// </summary>
-		/// <returns>Список групп машин</returns>
-		public async Task<IEnumerable<WDS_GroupItem>> GetCargroupsAsync()
-		{
-			var resource = this.Url + String.Concat("APICarGroups?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password);
-			return await Select.SelectItemsAsync<WDS_GroupItem>(ApiCommands.APICarGroups, resource, this.EGateAPI, this.Timeout, this._httpClient);
-
-		}
 
 
 

@@ -58,5 +58,12 @@ namespace BrasaLor.Webdispecink.Api.Types
         public int EditUserLocations { get; set; }
         public int EditUserLocationsOwn { get; set; }
         public int DefaultApprover { get; set; }
+        public string UsFirstName { get; set; }
+        public string UsLastName { get; set; }
+        public string UsGroupName { get; set; }
+        public int UsBlock { get; set; }
+        public int IdAgent { get; set; }
+        public string UsTimeStampChangedCars { get; set; }
+        public string UsTimeStampChangedDrivers { get; set; }
     }
 }

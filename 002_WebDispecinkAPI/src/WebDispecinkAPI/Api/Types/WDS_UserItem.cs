@@ -45,5 +45,12 @@ namespace BrasaLor.Webdispecink.Api.Types
         public int EditCosts { get; set; }
         public int EditCostsOwn { get; set; }
         public int ShowPrivateR { get; set; }
+        public string UsFirstName { get; set; }
+        public string UsLastName { get; set; }
+        public string UsGroupName { get; set; }
+        public int UsBlock { get; set; }
+        public int IdAgent { get; set; }
+        public string UsTimeStampChangedCars { get; set; }
+        public string UsTimeStampChangedDrivers { get; set; }
     }
 }
