@@ -200,5 +200,54 @@ namespace BrasaLor.Webdispecink.Api.Types
 			get;
 			set;
 		}
+
+		// Answer values of the request-response service, converted to int by WDS_CarItem.SafeIntParse / ClearIntResponse
+		public object auto_ready
+		{
+			get;
+			set;
+		}
+
+		public object zpetne_zrcatko
+		{
+			get;
+			set;
+		}
+
+		public object odometr_kaskody_upresneni
+		{
+			get;
+			set;
+		}
+
+		public object provoz
+		{
+			get;
+			set;
+		}
+
+		public object alarm
+		{
+			get;
+			set;
+		}
+
+		public object impulsu_na_km
+		{
+			get;
+			set;
+		}
+
+		public object bagaz
+		{
+			get;
+			set;
+		}
+
+		public object najeto_km_do_servisu
+		{
+			get;
+			set;
+		}
     }
 }

@@ -79,16 +79,6 @@ namespace BrasaLor.Webdispecink.Api
             return results;
         }
 
-        public async Task<IEnumerable<WDS_VehicleItem>> GetVehiclesAsync(string _token)
-        {
-            var Parameters = new Dictionary<string, string>
-            {
-                { "_token", FlagConverter(_token,"","0",out var dummy) }
-            };
-            var data = await InvokeRequestResponseService("GetVehicles", Parameters);
-            var result = ParseGetVehiclesAsync(data);
-            return result;
-        }
         private IEnumerable<WDS_VehicleItem> ParseGetVehiclesAsync(String message)
         {
             var result = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_VehicleItemList>(message);
@@ -108,18 +98,6 @@ namespace BrasaLor.Webdispecink.Api
             return result.Result;
         }
 
-        public async Task<IEnumerable<WDS_DriverItem>> GetDriversListAsync(int _disabled)
-        {
-            var Parameters = new Dictionary<string, string>
-            {
-                { "_disabled", FlagConverter(_disabled,"","0",out var dummy) }
-            };
-            var data = await InvokeRequestResponseService("GetDriversList", Parameters);
-            var result = ParseGetDriversList(data);
-            ClientLog.LogVerbose($"GetDriversListAsync response(Count = {result.Count()})");
-            return result;
-        }
-
         private IEnumerable<WDS_DriverItem> ParseGetDriversList(String message)
         {
             var result = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_DriverItemList>(message);
@@ -137,21 +115,6 @@ namespace BrasaLor.Webdispecink.Api
             var data = await InvokeRequestResponseService("GetDriversList", Parameters);
             var result = ParseGetDriversList(data);
             ClientLog.LogVerbose($"GetDriversListAsync response(Count = {result.Count()})");
-            return result;
-        }
-
-        public async Task<IEnumerable<WDS_DriverItem2>> GetDriversList3Async(int _iddriver, String _oskod, int _disabled, int _rating)
-        {
-            var Parameters = new Dictionary<string, string>
-            {
-                { "_iddriver", FlagConverter(_iddriver,"","0",out var dummy) },
-                { "_oskod", FlagConverter(_oskod,"","0",out dummy) },
-                { "_disabled", FlagConverter(_disabled,"","0",out dummy) },
-                { "_rating", FlagConverter(_rating,"","0",out dummy) }
-            };
-            var data = await InvokeRequestResponseService("GetDriversList", Parameters);
-            var result = ParseGetDriversList3(data);
-            ClientLog.LogVerbose($"GetDriversList3Async response(Count = {result.Count()})");
             return result;
         }
 
@@ -493,14 +456,6 @@ namespace BrasaLor.Webdispecink.Api
 
         }
 
-        public async Task<IEnumerable<WDS_UserPointsItem>> GetUserPointsAsync()
-        {
-            var data = await InvokeRequestResponseService("GetUserPoints");
-            var result = ParseGetUserPoints(data);
-            ClientLog.LogVerbose($"GetUserPointsAsync response(Count = {result.Count()})");
-            return result;
-        }
-
         private IEnumerable<WDS_UserPointsItem> ParseGetUserPoints(String message)
         {
             var result = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_UserPointsItemList>(message);
@@ -556,8 +511,8 @@ namespace BrasaLor.Webdispecink.Api
             var Parameters = new Dictionary<string, string>
             {
                 { "_iddriver", FlagConverter(_DriverItem.iddriver,"","0",out var dummy) },
-                { "_r_jmeno", FlagConverter(_DriverItem.r_jmeno,"","0",out dummy) },
-                { "_r_prijmeni", FlagConverter(_DriverItem.r_prijmeni,"","0",out dummy) },
+                { "_r_jmeno", FlagConverter(_DriverItem.jmeno,"","0",out dummy) },
+                { "_r_prijmeni", FlagConverter(_DriverItem.prijmeni,"","0",out dummy) },
                 { "_mobil", FlagConverter(_DriverItem.mobil,"","0",out dummy) },
                 { "_dallas", FlagConverter(_DriverItem.dallas,"","0",out dummy) }
 
@@ -572,8 +527,8 @@ namespace BrasaLor.Webdispecink.Api
             var Parameters = new Dictionary<string, string>
             {
                 { "_iddriver", FlagConverter(_DriverItem.iddriver,"","0",out var dummy) },
-                { "_r_jmeno", FlagConverter(_DriverItem.r_jmeno,"","0",out dummy) },
-                { "_r_prijmeni", FlagConverter(_DriverItem.r_prijmeni,"","0",out dummy) },
+                { "_r_jmeno", FlagConverter(_DriverItem.jmeno,"","0",out dummy) },
+                { "_r_prijmeni", FlagConverter(_DriverItem.prijmeni,"","0",out dummy) },
                 { "_mobil", FlagConverter(_DriverItem.mobil,"","0",out dummy) },
                 { "_dallas", FlagConverter(_DriverItem.dallas,"","0",out dummy) },
                 { "_rating", FlagConverter(_DriverItem.rating,"","0",out dummy) }

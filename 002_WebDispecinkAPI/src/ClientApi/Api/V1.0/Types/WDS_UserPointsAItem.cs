@@ -31,5 +31,16 @@ namespace BrasaLor.Webdispecink.Api.Types
 		public string PFrom { get; set; }
 		public string PTo { get; set; }
 		public int idpoint { get; set; }
+		public int ridic { get; set; }
+		public string rid_email { get; set; }
+		public int pocetkm { get; set; }
+		public float cenakm { get; set; }
+		public string nagroda { get; set; }
+		public int odkm { get; set; }
+		public int dokm { get; set; }
+		public string datumod { get; set; }
+		public string datumdo { get; set; }
+		public string monetary { get; set; }
+		public string marketinggroup { get; set; }
 	}//WDS_UserPointsAItem
 }

@@ -1,3 +1,5 @@
+using System;
+
 namespace BrasaLor.Webdispecink.Api.Types
 {
 	public class WDS_UserPointsItem
@@ -21,5 +23,17 @@ namespace BrasaLor.Webdispecink.Api.Types
 		public string ParkPovolenoOd { get; set; }
 		public string ParkPovolenoDo { get; set; }
 		public string ParkKategorie { get; set; }
+		public string upointsdate { get; set; }
+		public DateTime WDS_UPointsDate { get; set; }
+		public WDS_UserPointsAItem WDS_UPointsItem { get; set; }
+		public int pocetkm { get; set; }
+		public float cenakm { get; set; }
+		public string nagroda { get; set; }
+		public int odkm { get; set; }
+		public int dokm { get; set; }
+		public string datumod { get; set; }
+		public string datumdo { get; set; }
+		public string monetary { get; set; }
+		public string marketinggroup { get; set; }
 	}//WDS_UserPointsItem	
 }
