@@ -31,8 +31,8 @@ public class TokenJsonTests
 		var cars = (await client.GetCarsList2Async(0)).ToList();
 		Assert.Equal(("GetCarsList", "0", "t-42", null), (standIn.Last.Operation, standIn.Last["_activeOnly"], standIn.Last["_token"], standIn.Last["_pass"]));
 		Assert.Equal(new[] { 101, 102 }, cars.Select(c => c.carid));
-		Assert.Equal(new object[] { 1, 0 }, cars.Select(c => c.auto_ready));
-		Assert.Equal(new object[] { 12500, 0 }, cars.Select(c => c.bagaz));
+		Assert.Equal(new[] { "1", "0" }, cars.Select(c => c.auto_ready));
+		Assert.Equal(new[] { "12500", "0" }, cars.Select(c => c.bagaz));
 
 		var positions = (await client.GetRoutePositionsAsync(7)).ToList();
 		Assert.Equal("7", standIn.Last["_idjizda"]);

@@ -34,16 +34,16 @@ namespace BrasaLor.Webdispecink.Api.Types
 		public int kmToNextService { get; set; }
 		public int daysToNextService { get; set; }
 		public string wrnlName { get; set; }
-		// Answer values of the request-response service, converted to int by WDS_CarItem.SafeIntParse / ClearIntResponse
-		public object auto_ready { get; set; }
-		public object zpetne_zrcatko { get; set; }
-		public object odometr_kaskody_upresneni { get; set; }
-		public object id_insurance { get; set; }
-		public object provoz { get; set; }
-		public object alarm { get; set; }
-		public object impulsu_na_km { get; set; }
-		public object bagaz { get; set; }
-		public object najeto_km_do_servisu { get; set; }
+		// Answer values of the request-response service, cleared to integer text by WDS_CarItem.SafeIntParse / ClearIntResponse
+		public string auto_ready { get; set; }
+		public string zpetne_zrcatko { get; set; }
+		public string odometr_kaskody_upresneni { get; set; }
+		public string id_insurance { get; set; }
+		public string provoz { get; set; }
+		public string alarm { get; set; }
+		public string impulsu_na_km { get; set; }
+		public string bagaz { get; set; }
+		public string najeto_km_do_servisu { get; set; }
 	}
 	
 public class WDS_VehicleItem

@@ -201,50 +201,50 @@ namespace BrasaLor.Webdispecink.Api.Types
 			set;
 		}
 
-		// Answer values of the request-response service, converted to int by WDS_CarItem.SafeIntParse / ClearIntResponse
-		public object auto_ready
+		// Answer values of the request-response service, cleared to integer text by WDS_CarItem.SafeIntParse / ClearIntResponse
+		public string auto_ready
 		{
 			get;
 			set;
 		}
 
-		public object zpetne_zrcatko
+		public string zpetne_zrcatko
 		{
 			get;
 			set;
 		}
 
-		public object odometr_kaskody_upresneni
+		public string odometr_kaskody_upresneni
 		{
 			get;
 			set;
 		}
 
-		public object provoz
+		public string provoz
 		{
 			get;
 			set;
 		}
 
-		public object alarm
+		public string alarm
 		{
 			get;
 			set;
 		}
 
-		public object impulsu_na_km
+		public string impulsu_na_km
 		{
 			get;
 			set;
 		}
 
-		public object bagaz
+		public string bagaz
 		{
 			get;
 			set;
 		}
 
-		public object najeto_km_do_servisu
+		public string najeto_km_do_servisu
 		{
 			get;
 			set;

@@ -1,4 +1,3 @@
-using System;
 using System.Globalization;
 using System.Linq;
 
@@ -10,20 +9,20 @@ namespace BrasaLor.Webdispecink.Api.Types
     public class WDS_CarItem
     {
         /// <summary>
-        /// Integer of an answer value, 0 when it is none
+        /// Integer text of an answer value, "0" when it is no integer
         /// </summary>
-        public static int SafeIntParse(object value)
+        public static string SafeIntParse(string value)
         {
             int result;
-            return int.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture), NumberStyles.Integer, CultureInfo.InvariantCulture, out result) ? result : 0;
+            return int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out result) ? result.ToString(CultureInfo.InvariantCulture) : "0";
         }
 
         /// <summary>
-        /// Integer of an answer value with its other characters (spaces, units) cleared
+        /// Integer text of an answer value with its other characters (spaces, units) cleared
         /// </summary>
-        public static int ClearIntResponse(object value)
+        public static string ClearIntResponse(string value)
         {
-            return SafeIntParse(new string(Convert.ToString(value, CultureInfo.InvariantCulture).Where(c => char.IsDigit(c) || c == '-').ToArray()));
+            return SafeIntParse(new string((value ?? "").Where(c => char.IsDigit(c) || c == '-').ToArray()));
         }
     }
 }

@@ -25,7 +25,7 @@ namespace BrasaLor.Webdispecink.Api.Types
 		public string ParkKategorie { get; set; }
 		public string upointsdate { get; set; }
 		public DateTime WDS_UPointsDate { get; set; }
-		public WDS_UserPointsAItem WDS_UPointsItem { get; set; }
+		public WDS_UserPointsAItem WDS_UPointsItem { get; } = new WDS_UserPointsAItem();
 		public int pocetkm { get; set; }
 		public float cenakm { get; set; }
 		public string nagroda { get; set; }
