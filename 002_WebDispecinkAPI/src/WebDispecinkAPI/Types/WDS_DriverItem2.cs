@@ -200,5 +200,54 @@ namespace BrasaLor.Webdispecink.Api.Types
 			get;
 			set;
 		}
+
+		// Answer values of the request-response service, cleared to integer text by WDS_CarItem.SafeIntParse / ClearIntResponse
+		public string auto_ready
+		{
+			get;
+			set;
+		}
+
+		public string zpetne_zrcatko
+		{
+			get;
+			set;
+		}
+
+		public string odometr_kaskody_upresneni
+		{
+			get;
+			set;
+		}
+
+		public string provoz
+		{
+			get;
+			set;
+		}
+
+		public string alarm
+		{
+			get;
+			set;
+		}
+
+		public string impulsu_na_km
+		{
+			get;
+			set;
+		}
+
+		public string bagaz
+		{
+			get;
+			set;
+		}
+
+		public string najeto_km_do_servisu
+		{
+			get;
+			set;
+		}
     }
 }
