@@ -1,0 +1,10 @@
+namespace WDFileAgent.Gui
+{
+    public enum LogMessageType
+    {
+        Info,
+        Warning,
+        Error,
+        Empty
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace WDFileAgent.Gui
+{
+    public class ExceptionBase : Exception
+    {
+        public ExceptionBase(string message, Exception inner) : base(message, inner)
+        {
+        }
+    }
+}
