@@ -95,4 +95,37 @@ public class SoapPathTests
 		Assert.Equal(500, histogram.step);
 		Assert.Equal(new[] { 10, 20 }, histogram.values);
 	}
+
+	[Fact]
+	public async Task AMissingElementOfAnObjectPropertyIsAMapperError()
+	{
+		using var standIn = new StandIn(Answer("_getPerfectDriveReport", new XElement("zt0_t_stay_idle_t_r_eng", 1.5)));
+
+		var error = await Assert.ThrowsAsync<ResponseParserException>(() => standIn.Client<WebdispecinkClientProxy>()._getPerfectDriveReport(3, 101, "", ""));
+
+		Assert.IsType<MapperException>(error.InnerException);
+	}
+
+	[Fact]
+	public async Task AValueThatDoesNotConvertIsAMapperError()
+	{
+		using var standIn = new StandIn(Answer("_getCarsList2", Item(("carid", 101)), Item(("carid", "abc"))));
+
+		var error = await Assert.ThrowsAsync<ResponseParserException>(() => standIn.Client<WebdispecinkClient>().GetCarListAsync());
+
+		Assert.IsType<MapperException>(error.InnerException);
+		Assert.Contains("abc", error.InnerException.Message);
+	}
+
+	[Fact]
+	public async Task AnAnswerThatIsNotXmlIsAResponseParserException()
+	{
+		using var standIn = new StandIn(Answer("Misc/Answer", new XCData("not xml")));
+		var client = standIn.Client<WebdispecinkClient>();
+		client.SoapClient.Url = standIn.Server.Url + "Misc/Answer/";
+
+		var error = await Assert.ThrowsAsync<ResponseParserException>(() => client.GetCarListAsync());
+
+		Assert.Equal("not xml", error.ResponseText);
+	}
 }
