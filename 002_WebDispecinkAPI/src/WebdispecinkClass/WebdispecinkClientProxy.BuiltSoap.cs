@@ -55,9 +55,10 @@ namespace BrasaLor.Webdispecink.Api
             var operation = envelope.Root.Elements().First().Element(method);
             operation.Add(new XElement("kodf", this.Company ?? ""), new XElement("username", this.Username ?? ""), new XElement("pass", this.Password ?? ""));
             request.Headers.Add("SOAPAction", method);
-            request.Content = new StringContent(envelope.ToString(SaveOptions.DisableFormatting), Encoding.UTF8, "text/xml");
+            string message = envelope.ToString(SaveOptions.DisableFormatting);
+            request.Content = new StringContent(message, Encoding.UTF8, "text/xml");
 
-            var soapRequest = new SoapRequest { Url = request.RequestUri.ToString(), Action = method, Message = envelope.ToString() };
+            var soapRequest = new SoapRequest { Url = request.RequestUri.ToString(), Action = method, Message = message };
             using (var response = await soapHttpClient.SendAsync(request).ConfigureAwait(false))
             {
                 string text = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
