@@ -46,7 +46,7 @@ public partial class StandInServer : IDisposable
 		AddActionGateway();
 	}
 
-	// Hooks, one per transport family (PLAN.md): each family's file implements its own and adds to handlers.
+	// Hooks, one per transport family (README.md): each family's file implements its own and adds to handlers.
 	partial void AddUrlCalls();
 	partial void AddJsonForms();
 	partial void AddTokenJson();

@@ -109,7 +109,8 @@ namespace BrasaLor.Webdispecink.Api
         public async Task<IEnumerable<WDS_CarGeneralItem>> GetCarFullList(int carId)
         {
             var parameter = GetLoginParameters();
-            return await GetCarsListGeneralAsync(carId).ConfigureAwait(false);
+            parameter.Add(new IntParameter("IdCar", carId));
+            return await GetListAsync<WDS_CarGeneralItem>("_getCarsListGeneral", parameter.ToArray()).ConfigureAwait(false);
         } 
         #endregion
     }

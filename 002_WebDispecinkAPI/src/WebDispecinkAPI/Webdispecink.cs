@@ -90,17 +90,24 @@ namespace BrasaLor.Webdispecink.Api
         public async Task<IReturnValue<int>> UpdateBookAsync(WDS_LogBookItem logBookItem)
         {
             IList<IParameter> pars = GetLoginParameters();
-            pars.Add(new LongParameter("Ref", logBookItem.Id_jizda));
+            pars.Add(new IntParameter("Ref", logBookItem.IdBook));
             pars.Add(new IntParameter("IdDriver", logBookItem.iddriver));
-            pars.Add(new DoubleParameter("InOdo", logBookItem.Tach_start));
-            pars.Add(new DoubleParameter("OutOdo", logBookItem.Tach_end));
-            pars.Add(new StringParameter("DateIn", logBookItem.Den));
-            pars.Add(new StringParameter("TimeIn", logBookItem.Casod));
-            pars.Add(new StringParameter("DateOut", logBookItem.Den));
-            pars.Add(new StringParameter("TimeOut", logBookItem.Casdo));
-            pars.Add(new StringParameter("Etc", logBookItem.Purpose2));
-            pars.Add(new StringParameter("Notes", logBookItem.Poznamka));
-            pars.Add(new StringParameter("Full", logBookItem.Purpose1));
+            pars.Add(new IntParameter("IdDet", logBookItem.IdDet));
+            pars.Add(new IntParameter("IdOther", logBookItem.IdOther));
+            pars.Add(new DoubleParameter("InOdo", logBookItem.InOdo));
+            pars.Add(new DoubleParameter("OutOdo", logBookItem.OutOdo));
+            pars.Add(new StringParameter("DateIn", logBookItem.InDate.ToString("yyyyMMdd")));
+            pars.Add(new StringParameter("TimeIn", logBookItem.InDate.ToString("HHmmss")));
+            pars.Add(new StringParameter("DateOut", logBookItem.OutDate.Value.ToString("yyyyMMdd")));
+            pars.Add(new StringParameter("TimeOut", logBookItem.OutDate.Value.ToString("HHmmss")));
+            pars.Add(new IntParameter("Yes", logBookItem.IsOutOdoSpecified ? 1 : 0));
+            pars.Add(new IntParameter("Private", logBookItem.IsPrivate ? 1 :0 ));
+            pars.Add(new StringParameter("Etc", logBookItem.SecondaryPurpose));
+            pars.Add(new StringParameter("Notes", logBookItem.Note));
+            pars.Add(new StringParameter("Full", logBookItem.Purpose));
+            pars.Add(new DoubleParameter("Time", Convert.ToDouble(logBookItem.InDate.Subtract(logBookItem.OutDate.Value).TotalMinutes)));
+            pars.Add(new DoubleParameter("TimePlan", logBookItem.OutDatePlan == null ? 0.0 : 
+                Convert.ToDouble(logBookItem.OutDatePlan.Value.ToLocalTime().Subtract(logBookItem.OutDate.Value).TotalMinutes)));
 
             int val = await GetAsync<int>("_updBook", pars.ToArray()).ConfigureAwait(false);
             return new IntReturnValue(val);
@@ -108,18 +115,6 @@ namespace BrasaLor.Webdispecink.Api
         #endregion
 
         #region IUserPointsCategory
-
-        public async Task<int> UpdateUserAsync(WDS_UserItem item)
-        {
-            IList<IParameter> pars = GetLoginParameters();
-            pars.Add(new IntParameter("IdUser", item.IdUser));
-            pars.Add(new StringParameter("newusername", item.Username));
-            pars.Add(new StringParameter("newpass", item.Pwd));
-            pars.Add(new IntParameter("changepass", item.ChangePwd));
-            pars.Add(new StringParameter("type", item.UserRights.ToString()));
-
-            return await GetAsync<int>("_updateUser", pars.ToArray()).ConfigureAwait(false);
-        }
 
         public async Task<IEnumerable<WDS_UserItem>> GetUsersAsync()
         {

@@ -30,7 +30,7 @@ public class JsonFormTests
 		Assert.Equal(new[] { 101, 102 }, positions.Select(p => p.cd));
 		Assert.Equal(new[] { "Brno", "Praha" }, positions.Select(p => p.LN));
 
-		var cars = (await client.GetCarFullList(102)).ToList();
+		var cars = (await client.GetCarsListGeneralAsync(102)).ToList();
 		Assert.Equal(("GetCarsListGeneral", "102"), (standIn.Last.Operation, standIn.Last["carId"]));
 		Assert.Equal(new[] { "TMB1", "TMB2" }, cars.Select(c => c.VIN));
 

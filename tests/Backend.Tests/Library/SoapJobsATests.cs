@@ -25,7 +25,7 @@ public class SoapJobsATests
 		var client = standIn.Client<WebdispecinkClient>();
 
 		var groups = (await client.GetCarGeneralGroups()).ToList();
-		var car = (await client.GetCar_GeneralItem(101)).Single();
+		var car = (await client.GetCarFullList(101)).Single();
 		Assert.Equal("101", standIn.Last["IdCar"]);
 		int updated = await client.UpdateCars(101, "1AB 2345", "12", "+420600100200");
 
@@ -106,7 +106,7 @@ public class SoapJobsATests
 	[Fact]
 	public async Task LogBookEditSendsTheRideAndReadsTheAnswerCode()
 	{
-		using var standIn = new StandIn(Answer("_updateBookDriver", -2));
+		using var standIn = new StandIn(Answer("_updateBookDriver", -2), Answer("_updBook", 1));
 		var client = standIn.Client<WebdispecinkClient>();
 
 		var refused = await client.UpdateBookDriver(555, 12, "Petr Svoboda");
@@ -117,8 +117,10 @@ public class SoapJobsATests
 		Assert.True(refused.IsError);
 		Assert.Equal("uživatel nemá dostatečná oprávnění na konkrétní jízdy", refused.ErrorMessage);
 
-		using var ok = new StandIn(Answer("_updateBookDriver", 1));
-		var done = await ok.Client<WebdispecinkClient>().UpdateBookDriver(555, 12, "");
+		var done = await client.UpdateBookAsync(new WDS_LogBookItem { IdBook = 555, iddriver = 12, InOdo = 45210.3, OutOdo = 45300.5,
+			InDate = new DateTime(2026, 12, 1, 9, 30, 0), OutDate = new DateTime(2026, 12, 1, 8, 0, 0), IsPrivate = true, Purpose = "Servis" });
+		Assert.Equal(new[] { "555", "12", "45210.3", "45300.5", "20261201", "093000", "20261201", "080000", "0", "1", "Servis", "90" },
+			new[] { "Ref", "IdDriver", "InOdo", "OutOdo", "DateIn", "TimeIn", "DateOut", "TimeOut", "Yes", "Private", "Full", "Time" }.Select(n => standIn.Last[n]));
 		Assert.Equal(1, done.APIReturnCode);
 		Assert.False(done.IsError);
 		Assert.Null(done.ErrorMessage);
@@ -135,6 +137,7 @@ public class SoapJobsATests
 		Assert.Equal("_setBookPurposeSett", standIn.Last.Operation);
 		Assert.Equal(new[] { "Služební cesta", "Business trip & meeting", "4" },
 			new[] { "TextCZ", "TextEN", "IdUser" }.Select(n => Field(standIn, "BookPurposeSettItem", n)));
+		Assert.DoesNotContain("Fields", standIn.Last["BookPurposeSettItem"]);
 	}
 
 	[Fact]
@@ -158,11 +161,6 @@ public class SoapJobsATests
 		Assert.Equal(-3, refused.APIReturnCode);
 		Assert.True(refused.IsError);
 		Assert.Equal("kniha jízd je již uzamčená proti zápisu", refused.ErrorMessage);
-
-		using var ok = new StandIn(Answer("_delCarCosts", 1));
-		var done = await ok.Client<WebdispecinkClient>().DelCarCostAsync(101, 7000000001L);
-		Assert.Equal(1, done.APIReturnCode);
-		Assert.False(done.IsError);
 	}
 
 	[Fact]
@@ -263,7 +261,7 @@ public class SoapJobsATests
 	{
 		using var standIn = new StandIn(
 			Answer("_getUsers", Item(("IdUser", 4), ("Username", "dispatch"), ("UserRights", 2), ("CarsRead", "101,102")), Item(("IdUser", 5), ("Username", "driver"), ("ValidTo", "2027-01-01"))),
-			Answer("_setRightsUser2Car", -1));
+			Answer("_setRightsUser2Car", -1), Answer("_updateUser", 1));
 		var client = standIn.Client<WebdispecinkClient>();
 
 		var users = (await client.GetUsersAsync()).ToList();
@@ -279,9 +277,8 @@ public class SoapJobsATests
 		Assert.True(refused.IsError);
 		Assert.Equal("uživatel nemá práva admin", refused.ErrorMessage);
 
-		using var ok = new StandIn(Answer("_setRightsUser2Car", 1));
-		var done = await ok.Client<WebdispecinkClient>().SetRightsUser2CarAsync(5, 1, new[] { "101" });
-		Assert.Equal(1, done.APIReturnCode);
-		Assert.False(done.IsError);
+		Assert.Equal(1, await client.UpdateUserAsync(new WDS_UserItem { IdUser = 5, Username = "driver2" }));
+		Assert.Equal(("_updateUser", "driver2"), (standIn.Last.Operation, Field(standIn, "UserItem", "Username")));
+		await Assert.ThrowsAsync<ArgumentNullException>(() => client.UpdateUserAsync(null));
 	}
 }

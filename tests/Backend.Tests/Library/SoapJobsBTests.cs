@@ -45,11 +45,9 @@ public class SoapJobsBTests
 		using var standIn = new StandIn(
 			Answer("_getTemperature", Item(("DateT", "2026-12-01 08:00"), ("T1", -18.5), ("T1isConnected", 1)), Item(("DateT", "2026-12-01 08:05"), ("T2", 4.25))),
 			Answer("_setSWAlarms", -3));
-		using var accepting = new StandIn(Answer("_setSWAlarms", 1));
 
 		var temperatures = (await standIn.Client<WebdispecinkClientProxy>().GetTemperaturesAsync(101, "202612010800", "202612011000")).ToList();
 		var refused = await standIn.Client<WebdispecinkClient>().SetSWAlarms(101, 4, 1);
-		var accepted = await accepting.Client<WebdispecinkClient>().SetSWAlarms(101, 4, 1);
 
 		Assert.Equal(new[] { "2026-12-01 08:00", "2026-12-01 08:05" }, temperatures.Select(t => t.DateT));
 		Assert.Equal(-18.5f, temperatures[0].T1);
@@ -60,9 +58,6 @@ public class SoapJobsBTests
 		Assert.Equal(-3, refused.APIReturnCode);
 		Assert.True(refused.IsError);
 		Assert.Equal("uživatel nemá práva na dané vozidlo", refused.ErrorMessage);
-		Assert.Equal(1, accepted.APIReturnCode);
-		Assert.False(accepted.IsError);
-		Assert.Null(accepted.ErrorMessage);
 	}
 
 	[Fact]

@@ -22,7 +22,8 @@ public class TokenJsonTests
 	{
 		using var standIn = new StandIn(Answer("GetLoginToken", Token),
 			Answer("GetCarsList", "{\"Result\":[{\"carid\":101,\"auto_ready\":\"1\",\"bagaz\":\"12 500 l\"},{\"carid\":102,\"auto_ready\":\"\",\"bagaz\":null}]}"),
-			Answer("GetRoutePositions", "{\"WDS_Position\":[{\"Id_jizda\":7,\"Rychlost\":50},{\"Id_jizda\":7,\"Rychlost\":80}]}"));
+			Answer("GetRoutePositions", "{\"WDS_Position\":[{\"Id_jizda\":7,\"Rychlost\":50},{\"Id_jizda\":7,\"Rychlost\":80}]}"),
+			Answer("GetRoutePositions2", "{\"Result\":{\"PosData\":[{\"Rychlost\":42}]}}"));
 		var client = Client(standIn);
 
 		Assert.Equal(42, await client.LoginAsync());
@@ -33,10 +34,15 @@ public class TokenJsonTests
 		Assert.Equal(new[] { 101, 102 }, cars.Select(c => c.carid));
 		Assert.Equal(new[] { "1", "0" }, cars.Select(c => c.auto_ready));
 		Assert.Equal(new[] { "12500", "0" }, cars.Select(c => c.bagaz));
+		var plain = (await client.GetCarsListAsync()).ToList();
+		Assert.Equal(new[] { 101, 102 }, plain.Select(c => c.carid));
+		Assert.Equal(new[] { "12 500 l", null }, plain.Select(c => c.bagaz));
 
 		var positions = (await client.GetRoutePositionsAsync(7)).ToList();
 		Assert.Equal("7", standIn.Last["_idjizda"]);
 		Assert.Equal(new[] { 50, 80 }, positions.Select(p => p.Rychlost));
+		var sum = await client.GetRoutePositions2Async(7);
+		Assert.Equal(("GetRoutePositions2", 42), (standIn.Last.Operation, sum.PosData.Single().Rychlost));
 	}
 
 	[Fact]

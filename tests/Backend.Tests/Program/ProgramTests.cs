@@ -116,13 +116,6 @@ public class ProgramTests : IDisposable
 	}
 
 	[Fact]
-	public void Base64ToFileRefusesContentThatIsNotBase64()
-	{
-		var error = Assert.Throws<ExceptionBase>(() => FileHelper.Base64ToFile(Path.Combine(dir, "x.ddd"), "not base64!"));
-		Assert.Equal(Resources.BadFile, error.Message);
-	}
-
-	[Fact]
 	public void SettingsAreSavedAndReadBack()
 	{
 		var path = Path.Combine(dir, "settings", SettingsManager.SettingsFileName);

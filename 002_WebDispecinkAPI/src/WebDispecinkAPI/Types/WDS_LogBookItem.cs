@@ -1,3 +1,5 @@
+using System;
+
 namespace BrasaLor.Webdispecink.Api.Types
 {
 	public class WDS_LogBookItem
@@ -437,6 +439,84 @@ namespace BrasaLor.Webdispecink.Api.Types
 		}
 
 		public string SuperiorApprovedDate
+		{
+			get;
+			set;
+		}
+
+		public int IdBook
+		{
+			get;
+			set;
+		}
+
+		public int IdDet
+		{
+			get;
+			set;
+		}
+
+		public int IdOther
+		{
+			get;
+			set;
+		}
+
+		public double InOdo
+		{
+			get;
+			set;
+		}
+
+		public double OutOdo
+		{
+			get;
+			set;
+		}
+
+		public DateTime InDate
+		{
+			get;
+			set;
+		}
+
+		public DateTime? OutDate
+		{
+			get;
+			set;
+		}
+
+		public DateTime? OutDatePlan
+		{
+			get;
+			set;
+		}
+
+		public bool IsOutOdoSpecified
+		{
+			get;
+			set;
+		}
+
+		public bool IsPrivate
+		{
+			get;
+			set;
+		}
+
+		public string Purpose
+		{
+			get;
+			set;
+		}
+
+		public string SecondaryPurpose
+		{
+			get;
+			set;
+		}
+
+		public string Note
 		{
 			get;
 			set;

@@ -165,7 +165,7 @@ namespace BrasaLor.Webdispecink.Api
                     }
                     else
                     {
-                        foreach (var prop in type.GetTypeInfo().DeclaredProperties)
+                        foreach (var prop in type.GetTypeInfo().DeclaredProperties.Where(p => p.CanWrite))
                         {
                             var propValue = prop.GetValue(arrayItem);
                             var propType = this.ConvertTypeToString(prop.PropertyType);
@@ -198,7 +198,7 @@ namespace BrasaLor.Webdispecink.Api
             }
             else
             {
-                foreach (var prop in typeInfo.DeclaredProperties)
+                foreach (var prop in typeInfo.DeclaredProperties.Where(p => p.CanWrite))
                 {
                     var propValue = prop.GetValue(value);
                     var valueString = string.Empty;

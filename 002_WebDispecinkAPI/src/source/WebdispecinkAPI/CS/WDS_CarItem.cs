@@ -9,6 +9,29 @@ namespace BrasaLor.Webdispecink.Api.Types
     public class WDS_CarItem
     {
         /// <summary>
+        /// Id of the car
+        /// </summary>
+        public int carid { get; set; }
+
+        /// <summary>
+        /// Name of the car
+        /// </summary>
+        public string identifikator { get; set; }
+
+        /// <summary>
+        /// Answer values of the car list as the service sends them
+        /// </summary>
+        public string auto_ready { get; set; }
+        public string zpetne_zrcatko { get; set; }
+        public string odometr_kaskody_upresneni { get; set; }
+        public string id_insurance { get; set; }
+        public string provoz { get; set; }
+        public string alarm { get; set; }
+        public string impulsu_na_km { get; set; }
+        public string bagaz { get; set; }
+        public string najeto_km_do_servisu { get; set; }
+
+        /// <summary>
         /// Integer text of an answer value, "0" when it is no integer
         /// </summary>
         public static string SafeIntParse(string value)

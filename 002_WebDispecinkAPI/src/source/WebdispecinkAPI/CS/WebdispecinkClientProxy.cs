@@ -595,7 +595,7 @@ namespace BrasaLor.Webdispecink.Api
             {
                 { "_idjizda", FlagConverter(_idjizda,"","0",out var dummy) }
             };
-            var data = await InvokeRequestResponseService("GetRoutePositions", Parameters);
+            var data = await InvokeRequestResponseService("GetRoutePositions2", Parameters);
             var result = ParseGetRoutePositions2Aync(data);
             return result;
         }
