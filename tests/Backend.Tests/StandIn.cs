@@ -11,10 +11,13 @@ public sealed class StandIn : IDisposable
 
 	public StandInServer Server { get; }
 
-	public StandIn(params XElement[] answers)
+	public StandIn(params XElement[] answers) : this(Password, answers) { }
+
+	/// <summary>The stand-in with the account's password given.</summary>
+	public StandIn(string password, params XElement[] answers)
 	{
 		var data = new XDocument(new XElement("data",
-			new XElement("account", new XAttribute("company", Company), new XAttribute("username", Username), new XAttribute("password", Password)),
+			new XElement("account", new XAttribute("company", Company), new XAttribute("username", Username), new XAttribute("password", password)),
 			answers));
 		Server = new StandInServer(StandInServer.FreePort(), data);
 		Server.Start();

@@ -50,6 +50,8 @@ namespace WDFileAgent.Gui
             catch (Exception ex)
             {
                 log.Error(ex);
+                MessageBox.Show(ex.Message, Resources.AppName, MessageBoxButton.OK, MessageBoxImage.Error);
+                Application.Shutdown();
             }
         }
 

@@ -98,15 +98,15 @@ namespace BrasaLor.Webdispecink.Api
             pars.Add(new DoubleParameter("OutOdo", logBookItem.OutOdo));
             pars.Add(new StringParameter("DateIn", logBookItem.InDate.ToString("yyyyMMdd")));
             pars.Add(new StringParameter("TimeIn", logBookItem.InDate.ToString("HHmmss")));
-            pars.Add(new StringParameter("DateOut", logBookItem.OutDate.Value.ToString("yyyyMMdd")));
-            pars.Add(new StringParameter("TimeOut", logBookItem.OutDate.Value.ToString("HHmmss")));
+            pars.Add(new StringParameter("DateOut", logBookItem.OutDate?.ToString("yyyyMMdd")));
+            pars.Add(new StringParameter("TimeOut", logBookItem.OutDate?.ToString("HHmmss")));
             pars.Add(new IntParameter("Yes", logBookItem.IsOutOdoSpecified ? 1 : 0));
             pars.Add(new IntParameter("Private", logBookItem.IsPrivate ? 1 :0 ));
             pars.Add(new StringParameter("Etc", logBookItem.SecondaryPurpose));
             pars.Add(new StringParameter("Notes", logBookItem.Note));
             pars.Add(new StringParameter("Full", logBookItem.Purpose));
-            pars.Add(new DoubleParameter("Time", Convert.ToDouble(logBookItem.InDate.Subtract(logBookItem.OutDate.Value).TotalMinutes)));
-            pars.Add(new DoubleParameter("TimePlan", logBookItem.OutDatePlan == null ? 0.0 : 
+            pars.Add(new DoubleParameter("Time", logBookItem.OutDate == null ? 0.0 : Convert.ToDouble(logBookItem.InDate.Subtract(logBookItem.OutDate.Value).TotalMinutes)));
+            pars.Add(new DoubleParameter("TimePlan", logBookItem.OutDatePlan == null || logBookItem.OutDate == null ? 0.0 : 
                 Convert.ToDouble(logBookItem.OutDatePlan.Value.ToLocalTime().Subtract(logBookItem.OutDate.Value).TotalMinutes)));
 
             int val = await GetAsync<int>("_updBook", pars.ToArray()).ConfigureAwait(false);

@@ -6,6 +6,7 @@ namespace BrasaLor.Webdispecink.Api
 	using System.Globalization;
 	using System.Linq;
 	using System.Net.Http;
+	using System.Text.RegularExpressions;
 	using System.Threading.Tasks;
 	using Newtonsoft.Json;
 
@@ -456,6 +457,8 @@ namespace BrasaLor.Webdispecink.Api
 			string url = baseUrl.TrimEnd('/') + "/" + className + (method == "index" ? "" : "/" + method) + "?"
 				+ string.Join("&", query.Select(q => Uri.EscapeDataString(q.Key) + "=" + Uri.EscapeDataString(q.Value)));
 			request.RequestUri = new Uri(url);
+			// the log shows the address without the password
+			url = Regex.Replace(url, "([?&]pass=)[^&]*", "$1***");
 			if (methodType != WebServiceMethodTypes.Get)
 			{
 				request.Content = new FormUrlEncodedContent(body);

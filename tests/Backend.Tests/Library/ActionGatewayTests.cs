@@ -33,6 +33,7 @@ public class ActionGatewayTests
 		var journal = standIn.Server.Journal;
 		Assert.Equal(new[] { "wds_login", "get_RouteCar", "edit_RouteStop", "SendRoutePlanToCar" }, journal.Select(j => j.Operation));
 		Assert.Equal(Company, journal[0]["_kodf"]);
+		Assert.Contains("_pass=" + Password, journal[0].Body);
 		Assert.Equal("101", journal[1]["_idcar"]);
 		Assert.Equal(new[] { "Praha - Brno", null }, routes.Select(r => r.RouteName));
 		Assert.Equal(1, edited);

@@ -19,21 +19,21 @@ public class AgentRestTests
 	[Fact]
 	public async Task RequestGetsTheResourceWithAgentAndParametersInTheQueryAndReadsTheXmlAnswer()
 	{
-		using var standIn = new StandIn(
+		using var standIn = new StandIn("se&cret #1+",
 			Answer("APIUsersChange", new XElement("result", 1)),
 			Answer("APICarConsumption2", new XElement("item", new XElement("IdCar", 101), new XElement("CarCode", "1AB 2345"), new XElement("FuelCard", 12.5))),
 			Answer("APICarConsumption", new XElement("items", Item(("IdCar", 101), ("Spotreba", 6.5)), Item(("IdCar", 102), ("Dist_km", 120.5)))));
-		var client = Client(standIn);
+		var client = Client(standIn, "se&cret #1+");
 
-		int changed = await client.UpdateUserAsync(new WDS_UserItem { IdUser = 7, Username = "novak", Pwd = "pw", Mobil = "777", UsBlock = 1, IdAgent = 3 });
+		int changed = await client.UpdateUserAsync(new WDS_UserItem { IdUser = 7, Username = "novak", Pwd = "p&w #2", Mobil = "+420 777", UsBlock = 1, IdAgent = 3 });
 		var call = standIn.Last;
 		var item = await client.GetCarConsumption2Async(101, "2026-12-01", "2026-12-31");
 		var list = (await client.GetCarConsumptionAsync(102, "2026-12-01", "2026-12-31")).ToList();
 
 		Assert.Equal(1, changed);
 		Assert.Equal(("AgentREST", "APIUsersChange"), (call.Transport, call.Operation));
-		Assert.Equal((Username, Password), (call["_agent-login"], call["_agent-password"]));
-		Assert.Equal(new[] { "7", "novak", "pw", "777", "1", "3" },
+		Assert.Equal((Username, "se&cret #1+"), (call["_agent-login"], call["_agent-password"]));
+		Assert.Equal(new[] { "7", "novak", "p&w #2", "+420 777", "1", "3" },
 			new[] { "UsIdUser", "UsDeviceLogin", "UsDevicePass", "UsTel", "UsBlock", "IdAgent" }.Select(n => call[n]));
 		Assert.Equal(("APICarConsumption", "102", "2026-12-31"), (standIn.Last.Operation, standIn.Last["_IdCar"], standIn.Last["_DateEnd"]));
 		Assert.Equal((101, "1AB 2345", 12.5f), (item.IdCar, item.CarCode, item.FuelCard));

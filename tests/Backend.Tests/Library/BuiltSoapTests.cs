@@ -49,5 +49,9 @@ public class BuiltSoapTests
 		var refused = await Assert.ThrowsAsync<SenderRequestException>(() => Client(standIn, "wrong").SetCarAgroAsync(101, 2));
 
 		Assert.Equal("Authorization failed", refused.Message);
+		var client = Client(standIn);
+		client.BaseSoapUrl = standIn.Server.Url + "Misc/";
+		var notXml = await Assert.ThrowsAsync<SenderRequestException>(() => client.SetCarAgroAsync(101, 2));
+		Assert.Equal(404, notXml.StatusCode);
 	}
 }

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Xml.Linq;
 using BrasaLor.Webdispecink.Api;
 using BrasaLor.Webdispecink.Api.Types;
@@ -124,6 +125,10 @@ public class SoapJobsATests
 		Assert.Equal(1, done.APIReturnCode);
 		Assert.False(done.IsError);
 		Assert.Null(done.ErrorMessage);
+
+		CultureInfo.CurrentCulture = new CultureInfo("cs-CZ");
+		await client.UpdateBookAsync(new WDS_LogBookItem { IdBook = 556, InOdo = 45300.5, InDate = new DateTime(2026, 12, 1, 9, 30, 0) });
+		Assert.Equal(new[] { "45300.5", "", "" }, new[] { "InOdo", "DateOut", "TimeOut" }.Select(n => standIn.Last[n]));
 	}
 
 	[Fact]

@@ -55,6 +55,13 @@ public class SoapPathTests
 		Assert.Equal("1.5", standIn.Last["Km"]);
 		Assert.Equal(new[] { "xsd:int", "xsd:int" }, call.Elements().Single(e => e.Name.LocalName == "ids").Elements().Select(e => (string)e.Attribute("type")));
 		Assert.Equal(Company, standIn.Last["kodf"]);
+
+		var creator = new SoapBodyCreator();
+		creator.New("_test", "urn:t");
+		creator.AddParameter("Text", "string", "a < b");
+		creator.AddParameter("Km", "float", "1,5");
+		var body = XElement.Parse(creator.Create());
+		Assert.Equal(new[] { "a < b", "1.5" }, body.Elements().Select(e => e.Value));
 	}
 
 	[Fact]
@@ -77,6 +84,10 @@ public class SoapPathTests
 		Assert.Equal(500, wrong.StatusCode);
 		var missing = await Assert.ThrowsAsync<SenderRequestException>(() => standIn.Client<WebdispecinkClient>().GetAsync<int>("_unknown", Login()));
 		Assert.Contains("_unknown", missing.Message);
+		var client = standIn.Client<WebdispecinkClient>();
+		client.SoapClient.Url = standIn.Server.Url + "Misc/None/";
+		var notXml = await Assert.ThrowsAsync<SenderRequestException>(() => client.GetCarListAsync());
+		Assert.Equal((404, "No answer for operation Misc/None"), (notXml.StatusCode, notXml.Message));
 	}
 
 	[Fact]
@@ -115,6 +126,16 @@ public class SoapPathTests
 
 		Assert.IsType<MapperException>(error.InnerException);
 		Assert.Contains("abc", error.InnerException.Message);
+	}
+
+	public class RightsItem { public RightsMode Mode { get; set; } public RightsMode? Next { get; set; } }
+
+	[Fact]
+	public void AnEnumIsMappedFromItsNameOrNumber()
+	{
+		var item = new XElementMapper(null).Map<RightsItem>(XElement.Parse("<item><Mode>Add</Mode><Next>0</Next></item>"));
+
+		Assert.Equal((RightsMode.Add, RightsMode.Remove), (item.Mode, item.Next));
 	}
 
 	[Fact]

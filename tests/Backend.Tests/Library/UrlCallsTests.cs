@@ -26,8 +26,11 @@ public class UrlCallsTests
 			Answer("cars/trailer", "7"),
 			Answer("analysisroute/carSpeeding", "[{\"idcar\":101,\"maxspeed\":97},{\"idcar\":101,\"maxspeed\":112}]"));
 		var client = UrlClient(standIn);
+		var log = new List<string>();
+		client.Logger = log.Add;
 
 		Assert.Equal(1, await client.UpdateCarRentalOrderAsync(12, 101, "2026-12-01 08:00", null));
+		Assert.Equal(2, log.Count(l => l.Contains("pass=***") && !l.Contains(Password)));
 		var put = standIn.Last;
 		Assert.Equal(("URL PUT", "carrentalorder"), (put.Transport, put.Operation));
 		Assert.Equal("12", put["_orderId"]);

@@ -1,5 +1,7 @@
 namespace BrasaLor.Webdispecink.Api
 {
+    using System;
+    using System.Globalization;
     using System.Reflection;
 
     public class ParameterizedSoapRequestCreator : SoapRequestCreator
@@ -23,7 +25,7 @@ namespace BrasaLor.Webdispecink.Api
                     var typeInfo = par.Type?.GetTypeInfo();
                     if (par.Type == null || typeInfo.IsValueType || par.Type.Name == "String")
                     {
-                        this.BodyCreator.AddParameter(par.APIParameterName, par.Type, par.Value?.ToString() ?? "");
+                        this.BodyCreator.AddParameter(par.APIParameterName, par.Type, Convert.ToString(par.Value, CultureInfo.InvariantCulture));
                     }
                     else
                     {

@@ -4,6 +4,7 @@ namespace BrasaLor.Webdispecink.Api
     using System.Linq;
     using System.Net.Http;
     using System.Threading.Tasks;
+    using System.Xml;
     using System.Xml.Linq;
 
     public class SoapMessageSender : ISender
@@ -41,10 +42,12 @@ namespace BrasaLor.Webdispecink.Api
                             {
                                 var contentError = await response.Content.ReadAsStringAsync();
 
-                                var contentErrorDoc = XDocument.Parse(contentError);
-                                var docError = contentErrorDoc.Descendants().Where(x => x.Name.LocalName == "faultstring").FirstOrDefault();
+                                XDocument contentErrorDoc = null;
+                                try { contentErrorDoc = XDocument.Parse(contentError); }
+                                catch (XmlException) { }
+                                var docError = contentErrorDoc?.Descendants().Where(x => x.Name.LocalName == "faultstring").FirstOrDefault();
 
-                                throw new SenderRequestException(docError.Value, request, response.StatusCode);
+                                throw new SenderRequestException(docError?.Value ?? contentError, request, response.StatusCode);
                             }
 
                             result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);

@@ -49,11 +49,11 @@ namespace BrasaLor.Webdispecink
                 /// <summary>
                 /// HH:mm:ss It will return DHH:mm:ss in case the remaining time is more than 24 hours, where D means day
                 /// </summary>
-                public float? timeTo80Charge { get; set; }
+                public string timeTo80Charge { get; set; }
                 /// <summary>
                 /// HH:mm:ss It will return DHH:mm:ss in case the remaining time is more than 24 hours, where D means day
                 /// </summary>
-                public float? timeToFullCharge { get; set; }
+                public string timeToFullCharge { get; set; }
                 /// <summary>
                 /// range of the ride can be done with remaining fuel
                 /// </summary>

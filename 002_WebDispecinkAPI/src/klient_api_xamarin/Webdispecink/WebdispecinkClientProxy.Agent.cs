@@ -19,11 +19,19 @@ namespace BrasaLor.Webdispecink.Api
 		public string Url { get; set; }
 
 		/// <summary>
-		/// Agent credentials sent in the query of each agent REST call: the client's user name and password
+		/// Agent credentials sent in the query of each agent REST call: the client's user name and password, URL-escaped
 		/// </summary>
 		public (string Login, string Password) Agent
 		{
-			get { return (this.Username, this.Password); }
+			get { return (EscapeQueryValue(this.Username), EscapeQueryValue(this.Password)); }
+		}
+
+		/// <summary>
+		/// A value escaped for the query of an agent REST call, empty for null
+		/// </summary>
+		private static string EscapeQueryValue(string value)
+		{
+			return Uri.EscapeDataString(value ?? "");
 		}
 
 		/// <summary>

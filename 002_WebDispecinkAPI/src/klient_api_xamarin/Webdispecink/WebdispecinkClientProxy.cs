@@ -50,7 +50,7 @@ namespace BrasaLor.Webdispecink.Api
 		/// <returns>0-Failed, 1-Created, 2-Updated</returns>
 		public async Task<int> SetCarSettingsAsync(int _IdCar, int _ForUser, String _Key, String _Value1, String _Value2, Int32 _Flag1, Int32 _Flag2)
 		{
-			var resource = this.Url + String.Concat("APICarSettings?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&_IdCar=", _IdCar.ToString(), "&_ForUser=", _ForUser.ToString(), "&_Key=", _Key.ToString(), "&_Value1=", _Value1.ToString(), "&_Value2=", _Value2.ToString(), "&_Flag1=", _Flag1.ToString(), "&_Flag2=", _Flag2.ToString());
+			var resource = this.Url + String.Concat("APICarSettings?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&_IdCar=", _IdCar.ToString(), "&_ForUser=", _ForUser.ToString(), "&_Key=", EscapeQueryValue(_Key), "&_Value1=", EscapeQueryValue(_Value1), "&_Value2=", EscapeQueryValue(_Value2), "&_Flag1=", _Flag1.ToString(), "&_Flag2=", _Flag2.ToString());
 			return await Select.SelectIntValueAsync(ApiCommands.APICarSettingsChange, resource, this.EGateAPI, this.Timeout, this._httpClient);
 
 		}
@@ -67,7 +67,7 @@ namespace BrasaLor.Webdispecink.Api
 		/// <returns>0-Failed, 1-Deleted</returns>
 		public async Task<int> DelCarSettingsAsync(int _IdCar, int _ForUser, String _Key)
 		{
-			var resource = this.Url + String.Concat("APICarSettings?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&_IdCar=", _IdCar.ToString(), "&_ForUser=", _ForUser.ToString(), "&_Key=", _Key.ToString(), "&_Delete=1");
+			var resource = this.Url + String.Concat("APICarSettings?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&_IdCar=", _IdCar.ToString(), "&_ForUser=", _ForUser.ToString(), "&_Key=", EscapeQueryValue(_Key), "&_Delete=1");
 			return await Select.SelectIntValueAsync(ApiCommands.APICarSettingsChange, resource, this.EGateAPI, this.Timeout, this._httpClient);
 
 		}
@@ -437,7 +437,7 @@ namespace BrasaLor.Webdispecink.Api
 		/// <returns>1-Изменено.0-Ошибка</returns>
 		public async Task<int> UpdateUserAsync(WDS_UserItem _UserItem)
 		{
-			var resource = this.Url + String.Concat("APIUsersChange?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&UsIdUser=", _UserItem.IdUser.ToString(), "&UsDeviceLogin=", _UserItem.Username, "&UsDevicePass=", _UserItem.Pwd, "&UsFirstName=", _UserItem.UsFirstName, "&UsLastName=", _UserItem.UsLastName, "&UsGroupName=", _UserItem.UsGroupName, "&UsEmail=", _UserItem.Email, "&UsTel=", _UserItem.Mobil, "&UsBlock=", _UserItem.UsBlock.ToString(), "&IdAgent=", _UserItem.IdAgent.ToString(), "&UsNote=", _UserItem.Note, "&UsTimeStampChangedCars=", _UserItem.UsTimeStampChangedCars, "&UsTimeStampChangedDrivers=", _UserItem.UsTimeStampChangedDrivers);
+			var resource = this.Url + String.Concat("APIUsersChange?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&UsIdUser=", _UserItem.IdUser.ToString(), "&UsDeviceLogin=", EscapeQueryValue(_UserItem.Username), "&UsDevicePass=", EscapeQueryValue(_UserItem.Pwd), "&UsFirstName=", EscapeQueryValue(_UserItem.UsFirstName), "&UsLastName=", EscapeQueryValue(_UserItem.UsLastName), "&UsGroupName=", EscapeQueryValue(_UserItem.UsGroupName), "&UsEmail=", EscapeQueryValue(_UserItem.Email), "&UsTel=", EscapeQueryValue(_UserItem.Mobil), "&UsBlock=", _UserItem.UsBlock.ToString(), "&IdAgent=", _UserItem.IdAgent.ToString(), "&UsNote=", EscapeQueryValue(_UserItem.Note), "&UsTimeStampChangedCars=", EscapeQueryValue(_UserItem.UsTimeStampChangedCars), "&UsTimeStampChangedDrivers=", EscapeQueryValue(_UserItem.UsTimeStampChangedDrivers));
 			return await Select.SelectIntValueAsync(ApiCommands.APIUser, resource, this.EGateAPI, this.Timeout, this._httpClient);
 
 		}
@@ -450,7 +450,7 @@ namespace BrasaLor.Webdispecink.Api
 		/// <returns>1-Изменено.0-Ошибка</returns>
 		public async Task<int> UpdateUser2Async(WDS_User2Item _UserItem)
 		{
-			var resource = this.Url + String.Concat("APIUsers2Change?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&UsIdUser=", _UserItem.IdUser.ToString(), "&UsDeviceLogin=", _UserItem.Username, "&UsDevicePass=", _UserItem.Pwd, "&UsFirstName=", _UserItem.UsFirstName, "&UsLastName=", _UserItem.UsLastName, "&UsGroupName=", _UserItem.UsGroupName, "&UsEmail=", _UserItem.Email, "&UsTel=", _UserItem.Mobil, "&UsBlock=", _UserItem.UsBlock.ToString(), "&IdAgent=", _UserItem.IdAgent.ToString(), "&UsNote=", _UserItem.Note, "&UsTimeStampChangedCars=", _UserItem.UsTimeStampChangedCars, "&UsTimeStampChangedDrivers=", _UserItem.UsTimeStampChangedDrivers);
+			var resource = this.Url + String.Concat("APIUsers2Change?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&UsIdUser=", _UserItem.IdUser.ToString(), "&UsDeviceLogin=", EscapeQueryValue(_UserItem.Username), "&UsDevicePass=", EscapeQueryValue(_UserItem.Pwd), "&UsFirstName=", EscapeQueryValue(_UserItem.UsFirstName), "&UsLastName=", EscapeQueryValue(_UserItem.UsLastName), "&UsGroupName=", EscapeQueryValue(_UserItem.UsGroupName), "&UsEmail=", EscapeQueryValue(_UserItem.Email), "&UsTel=", EscapeQueryValue(_UserItem.Mobil), "&UsBlock=", _UserItem.UsBlock.ToString(), "&IdAgent=", _UserItem.IdAgent.ToString(), "&UsNote=", EscapeQueryValue(_UserItem.Note), "&UsTimeStampChangedCars=", EscapeQueryValue(_UserItem.UsTimeStampChangedCars), "&UsTimeStampChangedDrivers=", EscapeQueryValue(_UserItem.UsTimeStampChangedDrivers));
 			return await Select.SelectIntValueAsync(ApiCommands.APIUser, resource, this.EGateAPI, this.Timeout, this._httpClient);
 
 		}
@@ -467,7 +467,7 @@ namespace BrasaLor.Webdispecink.Api
 		/// API-Rights: Driver: GetRightsUser2DriverAsync
 		public async Task<IEnumerable<WDS_User2DriverItem>> GetRightsUser2DriverAsync(String _UName, int _IdDriver)
 		{
-			var resource = this.Url + String.Concat("APIUsers2Drivers?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&_IdDriver=", _IdDriver.ToString(), "&_UName=", _UName);
+			var resource = this.Url + String.Concat("APIUsers2Drivers?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&_IdDriver=", _IdDriver.ToString(), "&_UName=", EscapeQueryValue(_UName));
 			return await Select.SelectItemsAsync<WDS_User2DriverItem>(ApiCommands.APISysAPIDriver, resource, this.EGateAPI, this.Timeout, this._httpClient);
 
 		}
@@ -495,7 +495,7 @@ namespace BrasaLor.Webdispecink.Api
 		/// API-Rights: Car: GetRightsUser2CarAsync
 		public async Task<IEnumerable<WDS_User2CarItem>> GetRightsUser2CarAsync(String _UName, int _IdCar)
 		{
-			var resource = this.Url + String.Concat("APIUsers2Cars?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&_IdCar=", _IdCar.ToString(), "&_UName=", _UName);
+			var resource = this.Url + String.Concat("APIUsers2Cars?_agent-login=", this.Agent.Login, "&_agent-password=", this.Agent.Password, "&_IdCar=", _IdCar.ToString(), "&_UName=", EscapeQueryValue(_UName));
 			return await Select.SelectItemsAsync<WDS_User2CarItem>(ApiCommands.APISysAPIRights, resource, this.EGateAPI, this.Timeout, this._httpClient);
 
 		}

@@ -54,14 +54,14 @@ namespace BrasaLor.Webdispecink.Api
         }
 
         /// <summary>
-        /// Signs in with wds_login when there is no session yet, then sends the action with its arguments
+        /// Signs in with wds_login (credentials in a POSTed form) when there is no session yet, then sends the action with its arguments
         /// </summary>
         private async Task<string> SendActionAsync(string api, Dictionary<string, object> args, HttpMethod method, OResponseFormat responseFormat, OSourceFormat sourceFormat)
         {
             if (this.gatewaySession == null)
             {
                 var login = new Dictionary<string, object> { { "_kodf", this.Company }, { "_username", this.Username }, { "_pass", this.Password } };
-                string session = (await this.SendFieldsAsync("wds_login", login, HttpMethod.Get, OSourceFormat.JSON).ConfigureAwait(false)).Trim();
+                string session = (await this.SendFieldsAsync("wds_login", login, HttpMethod.Post, OSourceFormat.JSON).ConfigureAwait(false)).Trim();
                 if (session.Length == 0 || session == "0")
                 {
                     throw new AuthorizationException();

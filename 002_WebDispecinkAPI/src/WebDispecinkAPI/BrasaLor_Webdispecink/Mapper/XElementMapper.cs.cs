@@ -141,7 +141,7 @@ namespace BrasaLor.Webdispecink.Api
 
 			if (typeInfo.IsValueType || type == typeof(string) || typeInfo.IsEnum)
 			{
-				return Convert.ChangeType(element.Value, type);
+				return this.ChangeType(element.Value, type);
 			}
 			object obj = Activator.CreateInstance(type);
 			return Map(element, obj);
@@ -184,13 +184,13 @@ namespace BrasaLor.Webdispecink.Api
 				{
 					OnPropertyMapping(xmlValue, property);
 					Type typeParameter = Nullable.GetUnderlyingType(property.PropertyType);
-					property.SetValue(obj, Convert.ChangeType(xmlValue, typeParameter, this.CultureInfo));
+					property.SetValue(obj, this.ChangeType(xmlValue, typeParameter));
 					OnPropertyMapped(xmlValue, property, false);
 				}
 				else
 				{
 					OnPropertyMapping(xmlValue, property);
-					property.SetValue(obj, Convert.ChangeType(xmlValue, property.PropertyType, this.CultureInfo));
+					property.SetValue(obj, this.ChangeType(xmlValue, property.PropertyType));
 					OnPropertyMapped(xmlValue, property, false);
 				}
 			}
@@ -200,6 +200,16 @@ namespace BrasaLor.Webdispecink.Api
 					throw new MapperException(element, property);
 				OnPropertyMapped(string.Empty, property, true);
 			}
+		}
+		/// <summary>
+		/// convert xml value to the type, an enum from its name or number
+		/// </summary>
+		/// <param name="value"></param>
+		/// <param name="type"></param>
+		/// <returns></returns>
+		private object ChangeType(string value, Type type)
+		{
+			return type.GetTypeInfo().IsEnum ? Enum.Parse(type, value) : Convert.ChangeType(value, type, this.CultureInfo);
 		}
 	}
 }

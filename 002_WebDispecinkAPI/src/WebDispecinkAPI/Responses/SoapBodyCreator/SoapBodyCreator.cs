@@ -102,11 +102,11 @@ namespace BrasaLor.Webdispecink.Api
             }
             else
             {
-                if (type.Equals(typeof(float)))
+                if (type.Equals("float"))
                 {
                     value = value.Replace(",", ".");
                 }
-                else if (type.Equals(typeof(string)))
+                else if (type.Equals("string"))
                 {
                     value = HtmlDecodeAndEncodeString(value);
                 }
