@@ -458,17 +458,17 @@ namespace BrasaLor.Webdispecink.Api
 				+ string.Join("&", query.Select(q => Uri.EscapeDataString(q.Key) + "=" + Uri.EscapeDataString(q.Value)));
 			request.RequestUri = new Uri(url);
 			// the log shows the address without the password
-			url = Regex.Replace(url, "([?&]pass=)[^&]*", "$1***");
+			string logUrl = Regex.Replace(url, "([?&]pass=)[^&]*", "$1***");
 			if (methodType != WebServiceMethodTypes.Get)
 			{
 				request.Content = new FormUrlEncodedContent(body);
 			}
 
-			this.Log(string.Format("url: {0}", url));
+			this.Log(string.Format("url: {0}", logUrl));
 			using (var response = await httpClient.SendAsync(request).ConfigureAwait(false))
 			{
 				string text = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-				this.Log(string.Format("url: {0}, response: {1}", url, text));
+				this.Log(string.Format("url: {0}, response: {1}", logUrl, text));
 				if (!response.IsSuccessStatusCode)
 				{
 					throw new SenderRequestException(text, null, response.StatusCode);
