@@ -4,7 +4,7 @@ namespace WebdispecinkServer;
 public partial class StandInServer
 {
 	/// <summary>
-	/// Agent REST (F4): GET {Url}APIxxx?_agent-login=…&amp;_agent-password=…&amp;_Param=value…; operation = APIxxx, parameters = the query.
+	/// Agent REST: GET {Url}APIxxx?_agent-login=…&amp;_agent-password=…&amp;_Param=value…; operation = APIxxx, parameters = the query.
 	/// Wrong agent credentials → 401, no answer → 404 (text); else 200 with the data file's XML answer for APIxxx.
 	/// </summary>
 	partial void AddAgentRest() => handlers.Add((ctx, body) =>

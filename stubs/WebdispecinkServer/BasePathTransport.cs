@@ -7,7 +7,7 @@ namespace WebdispecinkServer;
 public partial class StandInServer
 {
 	/// <summary>
-	/// F6, BasePath POSTs: a JSON object (the arguments with kodf/username/pass) posted to base address + operation;
+	/// BasePath POSTs: a JSON object (the arguments with kodf/username/pass) posted to base address + operation;
 	/// the answer is <c>{"Data": ANSWER}</c> with the data file's raw JSON; 401 for wrong credentials, 404 with no answer.
 	/// </summary>
 	partial void AddBasePathPosts() => handlers.Add((ctx, body) =>

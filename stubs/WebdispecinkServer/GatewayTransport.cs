@@ -8,7 +8,7 @@ public partial class StandInServer
 	readonly HashSet<string> sessions = new();
 
 	/// <summary>
-	/// F7, action gateway: GET query or POSTed form with <c>action</c> and its <c>_</c>-prefixed arguments.
+	/// Action gateway: GET query or POSTed form with <c>action</c> and its <c>_</c>-prefixed arguments.
 	/// <c>wds_login</c> answers a session id (0 for wrong credentials); other actions need a known <c>sid</c> (else 401)
 	/// and answer the data file's raw text (404 with no answer).
 	/// </summary>

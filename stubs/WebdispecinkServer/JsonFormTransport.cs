@@ -11,7 +11,7 @@ public partial class StandInServer
 	readonly string jsonSession = Guid.NewGuid().ToString("N");
 
 	/// <summary>
-	/// JSON form POST (F2): POST {Url}json/{operation}, parameters = the form fields, answer = the operation's text (JSON).
+	/// JSON form POST: POST {Url}json/{operation}, parameters = the form fields, answer = the operation's text (JSON).
 	/// Login checks company/username/password: wrong ones get {"userId":0}, right ones the answer and a session cookie,
 	/// which every other operation needs (else HTTP 401); no answer in the data file gives HTTP 404.
 	/// </summary>

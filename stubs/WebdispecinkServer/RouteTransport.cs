@@ -9,7 +9,7 @@ public partial class StandInServer
 	static readonly string[] RouteControllers = { "Misc", "Files", "Maps", "wdFleet" };
 
 	/// <summary>
-	/// F5 routes: GET of "/{Controller}/{Action}/?query" or POST of a form to "/{Controller}/{Action}/"; operation = "Controller/Action",
+	/// Routes: GET of "/{Controller}/{Action}/?query" or POST of a form to "/{Controller}/{Action}/"; operation = "Controller/Action",
 	/// parameters = the query's then the form's fields. Basic authorisation "company\username:password" is required (HTTP 401 when wrong)
 	/// except for the Misc controller; answer = the data file's text as is (HTTP 404 when it has none).
 	/// </summary>

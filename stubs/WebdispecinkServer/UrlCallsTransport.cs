@@ -8,7 +8,7 @@ namespace WebdispecinkServer;
 public partial class StandInServer
 {
 	/// <summary>
-	/// URL calls (F1): "/sytazo/" (partner calls) or "/wd/" (core calls) + operation = resource[/method];
+	/// URL calls: "/sytazo/" (partner calls) or "/wd/" (core calls) + operation = resource[/method];
 	/// credentials kodf/username/pass and Param arguments in the query, Post/Put arguments as a form body,
 	/// Headers arguments as "_"-named request headers. Answer: the operation's raw JSON; wrong credentials 401, no answer 404.
 	/// </summary>

@@ -6,7 +6,7 @@ using static Backend.Tests.StandIn;
 
 namespace Backend.Tests.Library;
 
-/// <summary>F7: the action gateway of Cassi/subprojekty/WebdispecinkApi/WebdispecinkClientProxy.cs.</summary>
+/// <summary>The action gateway of WebdispecinkClientProxy.GatewayCalls.cs.</summary>
 public class ActionGatewayTests
 {
 	static WebdispecinkClientProxy Client(StandIn standIn, string password = Password)

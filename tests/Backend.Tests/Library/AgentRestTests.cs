@@ -6,7 +6,7 @@ using static Backend.Tests.StandIn;
 
 namespace Backend.Tests.Library;
 
-/// <summary>The agent REST transport (F4): GET of Url + APIxxx, agent credentials and parameters in the query, XML answers.</summary>
+/// <summary>The agent REST transport: GET of Url + APIxxx, agent credentials and parameters in the query, XML answers.</summary>
 public class AgentRestTests
 {
 	static WebdispecinkClientProxy Client(StandIn standIn, string password = Password)

@@ -6,7 +6,7 @@ using static Backend.Tests.StandIn;
 
 namespace Backend.Tests.Library;
 
-/// <summary>F6: the BasePath POSTs of WebDispecinkAPI/WebdispecinkClientProxy.cs.</summary>
+/// <summary>The BasePath POSTs of WebdispecinkClientProxy.BasePathCalls.cs.</summary>
 public class BasePathTransportTests
 {
 	static WebdispecinkClientProxy Client(StandIn standIn, string password = Password)

@@ -6,7 +6,7 @@ using static Backend.Tests.StandIn;
 
 namespace Backend.Tests.Library;
 
-/// <summary>F8: the built SOAP envelopes of WebdispecinkClass/WebdispecinkClientProxy.cs.</summary>
+/// <summary>The built SOAP envelopes of WebdispecinkClientProxy.BuiltSoapCalls.cs.</summary>
 public class BuiltSoapTests
 {
 	static WebdispecinkClientProxy Client(StandIn standIn, string password = Password)

@@ -7,7 +7,7 @@ using static Backend.Tests.StandIn;
 
 namespace Backend.Tests.Library;
 
-/// <summary>The JSON form POST transport (F2) of WebdispecinkClient: request/answer rules and its error path.</summary>
+/// <summary>The JSON form POST transport of WebdispecinkClient: request/answer rules and its error path.</summary>
 public class JsonFormTests
 {
 	static WebdispecinkClient JsonClient(StandIn standIn) => new WebdispecinkClient { JsonFormUrl = standIn.Server.Url + "json/" };

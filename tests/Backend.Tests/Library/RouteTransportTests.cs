@@ -6,7 +6,7 @@ using static Backend.Tests.StandIn;
 
 namespace Backend.Tests.Library;
 
-/// <summary>The route GET / form POST transport (F5) of WebdispecinkClientProxy: its request and answer rules and its error path.</summary>
+/// <summary>The route GET / form POST transport of WebdispecinkClientProxy: its request and answer rules and its error path.</summary>
 public class RouteTransportTests
 {
 	static WebdispecinkClientProxy Routes(StandIn standIn, string password = Password, List<string> log = null)

@@ -6,7 +6,7 @@ using static Backend.Tests.StandIn;
 
 namespace Backend.Tests.Library;
 
-/// <summary>The URL calls of Api/WebdispecinkClientProxy.cs (transport F1): request/answer rules and error path.</summary>
+/// <summary>The URL calls of WebdispecinkClientProxy.UrlCalls.cs: request/answer rules and error path.</summary>
 public class UrlCallsTests
 {
 	static WebdispecinkClientProxy UrlClient(StandIn standIn, string password = Password)
