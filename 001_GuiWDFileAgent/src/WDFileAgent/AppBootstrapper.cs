@@ -141,8 +141,7 @@ namespace WDFileAgent.Gui
 
             try
             {
-                var date = DateTime.Now;
-                date = date.AddMonths(-6);
+                var date = DateTime.Now.AddMonths(-6);
 
                 var db = new ContextDB();
                 db.FileDDD.RemoveRange(db.FileDDD.Where(a => a.Date < date));

@@ -97,9 +97,7 @@ namespace WDFileAgent.Gui
 
             DisplayName = Resources.AppName + " - " + Resources.Download.ToUpper();
 
-            var dateMin = DateTime.Now;
-            dateMin = dateMin.AddMonths(-6);
-            DisplayDateStart = dateMin;
+            DisplayDateStart = DateTime.Now.AddMonths(-6);
 
             DisplayDateEnd = DateTime.Now;
             DateFrom = DateTime.Now;
