@@ -8,7 +8,7 @@ namespace WDFileAgent.Gui
 {
     public class DownloadDateIntervalViewModel : ScreenBase
     {
-        readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(GeneralSettingsViewModel));
+        readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(DownloadDateIntervalViewModel));
 
         private IWindowManager windowManager;
         private SimpleContainer container;
