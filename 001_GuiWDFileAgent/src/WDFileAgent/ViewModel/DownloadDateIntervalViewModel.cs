@@ -8,7 +8,7 @@ namespace WDFileAgent.Gui
 {
     public class DownloadDateIntervalViewModel : ScreenBase
     {
-        readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(GeneralSettingsViewModel));
+        readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(DownloadDateIntervalViewModel));
 
         private IWindowManager windowManager;
         private SimpleContainer container;
@@ -97,9 +97,7 @@ namespace WDFileAgent.Gui
 
             DisplayName = Resources.AppName + " - " + Resources.Download.ToUpper();
 
-            var dateMin = DateTime.Now;
-            dateMin = dateMin.AddMonths(-6);
-            DisplayDateStart = dateMin;
+            DisplayDateStart = DateTime.Now.AddMonths(-6);
 
             DisplayDateEnd = DateTime.Now;
             DateFrom = DateTime.Now;
