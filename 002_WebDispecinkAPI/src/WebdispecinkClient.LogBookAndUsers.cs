@@ -140,14 +140,14 @@ namespace BrasaLor.Webdispecink.Api
 
             StringBuilder sb = new StringBuilder();
             int i = 0;
-            foreach (string carId in driversIds)
+            foreach (string driverId in driversIds)
             {
                 if ((++i % 20) == 0)
                 {
                     pars.Add(new StringParameter("IdDrivers", sb.ToString().Substring(0, sb.Length - 1)));
                     sb.Clear();
                 }
-                sb.Append(carId);
+                sb.Append(driverId);
                 sb.Append(';');
             }
 
