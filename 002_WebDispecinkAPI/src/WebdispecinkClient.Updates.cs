@@ -71,7 +71,7 @@ namespace BrasaLor.Webdispecink.Api
 
             var parameters = GetLoginParameters();
 
-            parameters.Add(new GenericParameter<WDS_CarCostsItem>("LogBookItem",logBookItem));
+            parameters.Add(new GenericParameter<WDS_LogBookItem>("LogBookItem",logBookItem));
             
             var result = await GetAsync<int>("_updateBook ", parameters.ToArray()).ConfigureAwait(false);
             return new UpdateBookReturnValue(result);
