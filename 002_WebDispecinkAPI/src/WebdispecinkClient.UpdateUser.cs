@@ -13,12 +13,10 @@ namespace BrasaLor.Webdispecink.Api
         //----------USER AND RIGHTS-------------//
         public async Task<int> UpdateUserAsync(WDS_UserItem item)
         {
-            var response = default(int);
             if (item == null) { throw new ArgumentNullException("item"); }
             var parameters = GetLoginParameters();
             parameters.Add(new GenericParameter<WDS_UserItem>("UserItem ", item));
-            response = await GetAsync<int>( "_updateUser", parameters.ToArray()).ConfigureAwait(false);
-            return response;
+            return await GetAsync<int>("_updateUser", parameters.ToArray()).ConfigureAwait(false);
         }
 
 
