@@ -100,9 +100,9 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(
                 await SendHttpPostAsync("SetIDGCM2", parametersBody));
 
-            Newtonsoft.Json.Linq.JValue jtoken = (Newtonsoft.Json.Linq.JValue)await Newtonsoft.Json.Linq.JValue.LoadAsync(new JsonTextReader(new StringReader(workerContent)));
+            JValue jValue = (JValue)await JValue.LoadAsync(new JsonTextReader(new StringReader(workerContent)));
 
-            return Convert.ToInt32(jtoken.Value, CultureInfo.InvariantCulture);
+            return Convert.ToInt32(jValue.Value, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -121,9 +121,9 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(
                 await SendHttpPostAsync("DelIDGCM2", parametersBody));
 
-            Newtonsoft.Json.Linq.JValue jtoken = (Newtonsoft.Json.Linq.JValue)await Newtonsoft.Json.Linq.JValue.LoadAsync(new JsonTextReader(new StringReader(workerContent)));
+            JValue jValue = (JValue)await JValue.LoadAsync(new JsonTextReader(new StringReader(workerContent)));
 
-            return Convert.ToInt32(jtoken.Value, CultureInfo.InvariantCulture);
+            return Convert.ToInt32(jValue.Value, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -141,9 +141,9 @@ namespace BrasaLor.Webdispecink.Api
             var workerContent = ReadResponseContent(
                 await SendHttpPostAsync("SetWDFleetSett", parametersBody));
 
-            Newtonsoft.Json.Linq.JValue jtoken = (Newtonsoft.Json.Linq.JValue)await Newtonsoft.Json.Linq.JValue.LoadAsync(new JsonTextReader(new StringReader(workerContent)));
+            JValue jValue = (JValue)await JValue.LoadAsync(new JsonTextReader(new StringReader(workerContent)));
 
-            return Convert.ToInt32(jtoken.Value, CultureInfo.InvariantCulture);
+            return Convert.ToInt32(jValue.Value, CultureInfo.InvariantCulture);
         }
 
         #endregion
