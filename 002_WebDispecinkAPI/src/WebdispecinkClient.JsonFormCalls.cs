@@ -350,7 +350,7 @@ namespace BrasaLor.Webdispecink.Api
             Password = password;
             Company = company;
 
-            return (UserID > 0) ? true : false;
+            return UserID > 0;
         }
 
         /// <summary>
