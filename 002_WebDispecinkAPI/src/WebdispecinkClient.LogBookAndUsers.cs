@@ -105,9 +105,9 @@ namespace BrasaLor.Webdispecink.Api
             pars.Add(new StringParameter("Etc", logBookItem.SecondaryPurpose));
             pars.Add(new StringParameter("Notes", logBookItem.Note));
             pars.Add(new StringParameter("Full", logBookItem.Purpose));
-            pars.Add(new DoubleParameter("Time", logBookItem.OutDate == null ? 0.0 : Convert.ToDouble(logBookItem.InDate.Subtract(logBookItem.OutDate.Value).TotalMinutes)));
+            pars.Add(new DoubleParameter("Time", logBookItem.OutDate == null ? 0.0 : logBookItem.InDate.Subtract(logBookItem.OutDate.Value).TotalMinutes));
             pars.Add(new DoubleParameter("TimePlan", logBookItem.OutDatePlan == null || logBookItem.OutDate == null ? 0.0 : 
-                Convert.ToDouble(logBookItem.OutDatePlan.Value.ToLocalTime().Subtract(logBookItem.OutDate.Value).TotalMinutes)));
+                logBookItem.OutDatePlan.Value.ToLocalTime().Subtract(logBookItem.OutDate.Value).TotalMinutes));
 
             int val = await GetAsync<int>("_updBook", pars.ToArray()).ConfigureAwait(false);
             return new IntReturnValue(val);
