@@ -59,7 +59,7 @@ namespace BrasaLor.Webdispecink.Api
 
                 FormUrlEncodedContent frmCntnt = new FormUrlEncodedContent(keyValues.ToArray());
 
-                String str = await DoPOSTAsync(frmCntnt, "Files/Send/");
+                await DoPOSTAsync(frmCntnt, "Files/Send/");
                 iResult = 1;
             }
             catch(Exception exc)
@@ -87,7 +87,7 @@ namespace BrasaLor.Webdispecink.Api
 
                 FormUrlEncodedContent frmCntnt = new FormUrlEncodedContent(keyValues.ToArray());
 
-                String str = await DoPOSTAsync(frmCntnt, "Files/Send2/");
+                await DoPOSTAsync(frmCntnt, "Files/Send2/");
                 iResult = 1;
             }
             catch (Exception exc)
@@ -111,7 +111,7 @@ namespace BrasaLor.Webdispecink.Api
 
                 FormUrlEncodedContent frmCntnt = new FormUrlEncodedContent(keyValues.ToArray());
 
-                String str = await DoPOSTAsync(frmCntnt, "Files/SendDDD/");
+                await DoPOSTAsync(frmCntnt, "Files/SendDDD/");
                 iResult = 1;
             }
             catch (Exception exc)
