@@ -91,8 +91,7 @@ namespace BrasaLor.Webdispecink.Api
 			string responseText = await this.Sender.SendRequestAsync(request).ConfigureAwait(false);
 			this.OnAfterRequest(request, responseText);
 
-			var result = new GenericResponseParser<T>(responseText, this.Mapper) { ReturnLocalName = this.ReturnLocalName }.Parse().Result;
-			return result;
+			return new GenericResponseParser<T>(responseText, this.Mapper) { ReturnLocalName = this.ReturnLocalName }.Parse().Result;
 		}
 
 		public async Task<IEnumerable<T>> GetListAsync<T>(string method, params IParameter[] parameters)
@@ -104,8 +103,7 @@ namespace BrasaLor.Webdispecink.Api
 			string responseText = await this.Sender.SendRequestAsync(request).ConfigureAwait(false);
 			this.OnAfterRequest(request, responseText);
 
-			var result = new GenericListResponseParser<T>(responseText, this.Mapper) { ReturnLocalName = this.ReturnLocalName, ReturnItemName = this.ReturnItemName }.Parse().Result;
-			return result;
+			return new GenericListResponseParser<T>(responseText, this.Mapper) { ReturnLocalName = this.ReturnLocalName, ReturnItemName = this.ReturnItemName }.Parse().Result;
 		}
 
 		private void OnBeforeRequest(ParameterizedSoapRequestCreator creator)
