@@ -143,8 +143,8 @@ namespace BrasaLor.Webdispecink.Api
 			{
 				return this.ChangeType(element.Value, type);
 			}
-			object obj = Activator.CreateInstance(type);
-			return Map(element, obj);
+			object instance = Activator.CreateInstance(type);
+			return Map(element, instance);
 		}
 
 		/// <summary>
@@ -162,9 +162,9 @@ namespace BrasaLor.Webdispecink.Api
 		/// set value type to object, that value is defined as xml element value
 		/// </summary>
 		/// <param name="property"></param>
-		/// <param name="obj"></param>
+		/// <param name="target"></param>
 		/// <param name="element"></param>
-		private void SetValue(PropertyInfo property, object obj, XElement element)
+		private void SetValue(PropertyInfo property, object target, XElement element)
 		{
 			if (element == null)
 			{
@@ -184,13 +184,13 @@ namespace BrasaLor.Webdispecink.Api
 				{
 					OnPropertyMapping(xmlValue, property);
 					Type typeParameter = Nullable.GetUnderlyingType(property.PropertyType);
-					property.SetValue(obj, this.ChangeType(xmlValue, typeParameter));
+					property.SetValue(target, this.ChangeType(xmlValue, typeParameter));
 					OnPropertyMapped(xmlValue, property, false);
 				}
 				else
 				{
 					OnPropertyMapping(xmlValue, property);
-					property.SetValue(obj, this.ChangeType(xmlValue, property.PropertyType));
+					property.SetValue(target, this.ChangeType(xmlValue, property.PropertyType));
 					OnPropertyMapped(xmlValue, property, false);
 				}
 			}
