@@ -45,9 +45,9 @@ namespace BrasaLor.Webdispecink.Api
                                 XDocument contentErrorDoc = null;
                                 try { contentErrorDoc = XDocument.Parse(contentError); }
                                 catch (XmlException) { }
-                                var docError = contentErrorDoc?.Descendants().Where(x => x.Name.LocalName == "faultstring").FirstOrDefault();
+                                var faultString = contentErrorDoc?.Descendants().Where(x => x.Name.LocalName == "faultstring").FirstOrDefault();
 
-                                throw new SenderRequestException(docError?.Value ?? contentError, request, response.StatusCode);
+                                throw new SenderRequestException(faultString?.Value ?? contentError, request, response.StatusCode);
                             }
 
                             result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
