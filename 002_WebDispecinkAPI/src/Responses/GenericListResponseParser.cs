@@ -21,8 +21,8 @@ namespace BrasaLor.Webdispecink.Api
             try
             {
                 var doc = XDocument.Parse(ResponseText);
-                var docElement = doc.Descendants().Where(x => x.Name.LocalName == ReturnLocalName);
-                var element = docElement.FirstOrDefault();
+                var returnElements = doc.Descendants().Where(x => x.Name.LocalName == ReturnLocalName);
+                var element = returnElements.FirstOrDefault();
 
                 if (element != null)
                 {
