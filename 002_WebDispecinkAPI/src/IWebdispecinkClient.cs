@@ -1,7 +1,7 @@
 namespace BrasaLor.Webdispecink.Api
 {
     /// <summary>
-    /// Webdispecink client (its categories below declare no members: nothing calls through them)
+    /// Webdispecink client
     /// </summary>
     public interface IWebdispecinkClient
     {
