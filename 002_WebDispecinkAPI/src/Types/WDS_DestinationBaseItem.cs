@@ -1,7 +1,7 @@
 namespace BrasaLor.Webdispecink.Api.Types
 {
     /// <summary>
-    /// Destination of a vehicle (VehicleItem.Destination)
+    /// Destination of a vehicle (WDS_VehicleItem.Destination)
     /// </summary>
     public class WDS_DestinationBaseItem
     {

@@ -1,7 +1,7 @@
 namespace BrasaLor.Webdispecink.Api.Types
 {
     /// <summary>
-    /// Driver of a vehicle (VehicleItem.DefaultDriver, CurrentDriver)
+    /// Driver of a vehicle (WDS_VehicleItem.DefaultDriver, CurrentDriver)
     /// </summary>
     public class WDS_DriverBaseItem
     {
