@@ -11,7 +11,7 @@ namespace BrasaLor.Webdispecink.Api
 
 		
 		//_login
-		//IParameterParameters:
+		//Parameters:
 		// none, required login only
 		public async Task<int> LogInAsync()
 		{
@@ -147,7 +147,7 @@ namespace BrasaLor.Webdispecink.Api
 		}
 
 		//_logAccess
-		//IParameterParameters:
+		//Parameters:
 		// platform
 		// OSVersionCode
 		// OSversionName
