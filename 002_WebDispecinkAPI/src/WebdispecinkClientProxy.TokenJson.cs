@@ -57,8 +57,8 @@ namespace BrasaLor.Webdispecink.Api
         private IEnumerable<WDS_CarItem2> ParseGetCarsList2(String message)
         {
             dynamic converteditem;
-            var textResults = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_CarItem2List>(message);
-            var results = textResults.Result;
+            var list = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_CarItem2List>(message);
+            var results = list.Result;
             
             foreach (var item in results)
             {
@@ -122,10 +122,10 @@ namespace BrasaLor.Webdispecink.Api
         {
             dynamic converteditem;
 
-            var testItem = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_DriverItem2List>(message);
-            var textitem = testItem.Result;
+            var list = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_DriverItem2List>(message);
+            var results = list.Result;
 
-            foreach (var item in textitem)
+            foreach (var item in results)
             {
                 converteditem = item;
                 converteditem.auto_ready = BrasaLor.Webdispecink.Api.Types.WDS_CarItem.SafeIntParse(item.auto_ready);
@@ -139,7 +139,7 @@ namespace BrasaLor.Webdispecink.Api
 
             }
 
-            return textitem;
+            return results;
         }
 
         public async Task<WDS_Position> GetCarsPositionAsync(int _carid)
@@ -174,8 +174,8 @@ namespace BrasaLor.Webdispecink.Api
 
         private IEnumerable<WDS_Position5> ParseGetCarsPosition5Async(String message)
         {
-            var dummy = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_Position5PItem>(message);
-            var result = dummy.Result;
+            var list = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_Position5PItem>(message);
+            var result = list.Result;
 
             return result;
         }
