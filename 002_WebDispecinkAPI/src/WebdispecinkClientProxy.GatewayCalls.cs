@@ -193,12 +193,12 @@ namespace BrasaLor.Webdispecink.Api
             };
 
             if (LOG_EXTENDED) LogInfoAPI(api);
-            var result = await
+            var messageId = await
             CreateRequest<string>(api, _Params, HttpMethod.Get);
 
             var _Params2 = new Dictionary<string, object>
             {
-                { "_id", result },
+                { "_id", messageId },
                 { "_timeAction", _timeAction },
                 { "_EW", _ew },
                 { "_EL", _el },
@@ -207,10 +207,10 @@ namespace BrasaLor.Webdispecink.Api
             };
 
             if (LOG_EXTENDED) LogInfoAPI(apiESM);
-            var result2 = await
+            var result = await
             CreateRequest<string>(apiESM, _Params2, HttpMethod.Get);
             CParser parser = new CParser();
-            return parser.ToIntOrDefault(result2);
+            return parser.ToIntOrDefault(result);
         }
 
         /// <summary>
