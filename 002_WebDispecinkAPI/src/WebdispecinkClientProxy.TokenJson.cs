@@ -480,11 +480,11 @@ namespace BrasaLor.Webdispecink.Api
 
             };
             var data = await InvokeRequestResponseService("UpdateCars", Parameters);
-            var result = ParseUpdateCarsAync(data);
+            var result = ParseUpdateCarsAsync(data);
             return result;
         }
 
-        private int ParseUpdateCarsAync(String message)
+        private int ParseUpdateCarsAsync(String message)
         {
             var result = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_UpdateCarDriverItem>(message);
             return result.Result;
@@ -502,7 +502,7 @@ namespace BrasaLor.Webdispecink.Api
 
             };
             var data = await InvokeRequestResponseService("UpdateDriver", Parameters);
-            var result = ParseUpdateDriverAync(data);
+            var result = ParseUpdateDriverAsync(data);
             return result;
         }
 
@@ -518,7 +518,7 @@ namespace BrasaLor.Webdispecink.Api
 
             };
             var data = await InvokeRequestResponseService("UpdateDriver", Parameters);
-            var result = ParseUpdateDriverAync(data);
+            var result = ParseUpdateDriverAsync(data);
             return result;
         }
 
@@ -535,11 +535,11 @@ namespace BrasaLor.Webdispecink.Api
 
             };
             var data = await InvokeRequestResponseService("UpdateDriver", Parameters);
-            var result = ParseUpdateDriverAync(data);
+            var result = ParseUpdateDriverAsync(data);
             return result;
         }
 
-        private int ParseUpdateDriverAync(String message)
+        private int ParseUpdateDriverAsync(String message)
         {
             var result = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_UpdateCarDriverItem>(message);
             return result.Result;
@@ -554,7 +554,7 @@ namespace BrasaLor.Webdispecink.Api
                 { "_purpose2", FlagConverter(_purpose2,"","0",out dummy) }
             };
             var data = await InvokeRequestResponseService("UpdateBookPurpose", Parameters);
-            var result = ParseUpdateBookAync(data);
+            var result = ParseUpdateBookAsync(data);
             return result;
         }
 
@@ -567,11 +567,11 @@ namespace BrasaLor.Webdispecink.Api
                 { "_other_driver", FlagConverter(_other_driver,"","0",out dummy) }
             };
             var data = await InvokeRequestResponseService("UpdateBookDriver", Parameters);
-            var result = ParseUpdateBookAync(data);
+            var result = ParseUpdateBookAsync(data);
             return result;
         }
 
-        private int ParseUpdateBookAync(String message)
+        private int ParseUpdateBookAsync(String message)
         {
             var result = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_UpdateCarDriverItem>(message);
             return result.Result;
@@ -585,7 +585,7 @@ namespace BrasaLor.Webdispecink.Api
                 { "_idjizda", FlagConverter(_idjizda,"","0",out var dummy) }
             };
             var data = await InvokeRequestResponseService("GetRoutePositions", Parameters);
-            var result = ParseGetRoutePositionsAync(data);
+            var result = ParseGetRoutePositionsAsync(data);
             return result;
         }
 
@@ -596,7 +596,7 @@ namespace BrasaLor.Webdispecink.Api
                 { "_idjizda", FlagConverter(_idjizda,"","0",out var dummy) }
             };
             var data = await InvokeRequestResponseService("GetRoutePositions2", Parameters);
-            var result = ParseGetRoutePositions2Aync(data);
+            var result = ParseGetRoutePositions2Async(data);
             return result;
         }
 
@@ -607,24 +607,24 @@ namespace BrasaLor.Webdispecink.Api
                 { "_idjizda", FlagConverter(_idjizda,"","0",out var dummy) }
             };
             var data = await InvokeRequestResponseService("GetRoutePositionsDetail", Parameters);
-            var result = ParseGetRoutePositionsDetailAync(data);
+            var result = ParseGetRoutePositionsDetailAsync(data);
             return result;
         }
 
-        private IEnumerable<WDS_RoutePositionsItem> ParseGetRoutePositionsAync(String message)
+        private IEnumerable<WDS_RoutePositionsItem> ParseGetRoutePositionsAsync(String message)
         {
             var result = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_RoutePositionsItemList>(message);
             return result.WDS_Position;
 
         }
-        private WDS_RoutePositionsSumItem ParseGetRoutePositions2Aync(String message)
+        private WDS_RoutePositionsSumItem ParseGetRoutePositions2Async(String message)
         {
             var result = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_RoutePositionsSumItemList>(message);
             return result.Result;
 
         }
 
-        private IEnumerable<WDS_RoutePositionsDetailItem> ParseGetRoutePositionsDetailAync(String message)
+        private IEnumerable<WDS_RoutePositionsDetailItem> ParseGetRoutePositionsDetailAsync(String message)
         {
             var result = Newtonsoft.Json.JsonConvert.DeserializeObject<WDS_RoutePositionsDetailItemList>(message);
             return result.WDS_RoutePositionsDetail;
@@ -711,7 +711,7 @@ namespace BrasaLor.Webdispecink.Api
                 { "_idpoint", FlagConverter(_idpoint,"","", out var dummy) }
             };
             var data = await InvokeRequestResponseService("WIP_deleteUserPoint", Parameters);
-            var result = ParseUpdateCarsAync(data);
+            var result = ParseUpdateCarsAsync(data);
             return result;
         }
 
@@ -722,7 +722,7 @@ namespace BrasaLor.Webdispecink.Api
                 { "_idpoint", FlagConverter(_idpoint,"","", out var dummy) }
             };
             var data = await InvokeRequestResponseService("WIP_deleteUserPoint", Parameters);
-            var result = ParseUpdateCarsAync(data);
+            var result = ParseUpdateCarsAsync(data);
             return result;
         }
 
