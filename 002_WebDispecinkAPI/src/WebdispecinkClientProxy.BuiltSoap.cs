@@ -65,10 +65,7 @@ namespace BrasaLor.Webdispecink.Api
                 this.Log(string.Format("request action: {0}, response: {1}", method, text));
                 if (!response.IsSuccessStatusCode)
                 {
-                    XElement fault = null;
-                    try { fault = XDocument.Parse(text).Descendants().FirstOrDefault(x => x.Name.LocalName == "faultstring"); }
-                    catch (System.Xml.XmlException) { }
-                    throw new SenderRequestException(fault?.Value ?? response.ReasonPhrase, soapRequest, response.StatusCode);
+                    throw new SenderRequestException(SoapMessageSender.ReadFaultString(text) ?? response.ReasonPhrase, soapRequest, response.StatusCode);
                 }
 
                 var type = typeof(T).GetTypeInfo();

@@ -42,12 +42,7 @@ namespace BrasaLor.Webdispecink.Api
                             {
                                 var contentError = await response.Content.ReadAsStringAsync();
 
-                                XDocument contentErrorDoc = null;
-                                try { contentErrorDoc = XDocument.Parse(contentError); }
-                                catch (XmlException) { }
-                                var faultString = contentErrorDoc?.Descendants().Where(x => x.Name.LocalName == "faultstring").FirstOrDefault();
-
-                                throw new SenderRequestException(faultString?.Value ?? contentError, request, response.StatusCode);
+                                throw new SenderRequestException(ReadFaultString(contentError) ?? contentError, request, response.StatusCode);
                             }
 
                             result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
@@ -57,6 +52,15 @@ namespace BrasaLor.Webdispecink.Api
             }
 
             return result;
+        }
+
+        /// <summary>
+        /// The faultstring of a SOAP error body, null when the body is not XML or has none
+        /// </summary>
+        internal static string ReadFaultString(string body)
+        {
+            try { return XDocument.Parse(body).Descendants().FirstOrDefault(x => x.Name.LocalName == "faultstring")?.Value; }
+            catch (XmlException) { return null; }
         }
     }
 }
