@@ -94,7 +94,7 @@ namespace BrasaLor.Webdispecink.Api
                 AddParameter("platform", platform),
                 AddParameter("appCode", appCode),
                 AddParameter("note", note),
-                AddParameter("carsIds", carsIds.Select(n => n.ToString()).Aggregate((i, j) => $"{i},{j}")) // attention! in this type / return you have to use convert array type - it will adde always []  in url...
+                AddParameter("carsIds", String.Join(",", carsIds)) // attention! in this type / return you have to use convert array type - it will adde always []  in url...
             };
 
             var workerContent = ReadResponseContent(
@@ -364,7 +364,7 @@ namespace BrasaLor.Webdispecink.Api
             var parametersBody = new KeyValuePair<string, string>[]
             {
                 AddParameter("pUserID", PowerUserID),
-                AddParameter("carsIds", carsIds.Select(n => n.ToString()).Aggregate((i, j) => $"{i},{j}")) // attention! in this type / return you have to use convert array type - it will adde always []  in url...
+                AddParameter("carsIds", String.Join(",", carsIds)) // attention! in this type / return you have to use convert array type - it will adde always []  in url...
             };
 
             var workerContent = ReadResponseContent(await SendHttpPostAsync("GetCarsIDPosition", parametersBody));

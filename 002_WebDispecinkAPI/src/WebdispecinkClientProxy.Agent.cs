@@ -27,7 +27,7 @@ namespace BrasaLor.Webdispecink.Api
 		}
 
 		/// <summary>
-		/// A value escaped for the query of an agent REST call, empty for null
+		/// A value escaped for the query of an agent REST or route call, empty for null
 		/// </summary>
 		private static string EscapeQueryValue(string value)
 		{

@@ -15,7 +15,7 @@ namespace BrasaLor.Webdispecink.Api
             int iResult = -1;
             try
             {
-                string aRoute = $"Misc/GCM2set/?idgcm={_IdGCM}&type={_Platform}&appcode={_AppCode}&note={_Note}&carslist={_CarsList}&idautor=0&code={_Code}&imei={_Imei}";
+                string aRoute = $"Misc/GCM2set/?idgcm={_IdGCM}&type={_Platform}&appcode={_AppCode}&note={EscapeQueryValue(_Note)}&carslist={EscapeQueryValue(_CarsList)}&idautor=0&code={_Code}&imei={_Imei}";
                 String str = await DoGETAsync(aRoute: aRoute, aAuthorize: false);
                 iResult = Convert.ToInt32(str);
             }
@@ -170,7 +170,7 @@ namespace BrasaLor.Webdispecink.Api
             int iResult = -1;
             try
             {
-                string aRoute = $"Files/SetType/?idtype={_IdType}&name={_Name}";
+                string aRoute = $"Files/SetType/?idtype={_IdType}&name={EscapeQueryValue(_Name)}";
                 string str = await DoGETAsync(aRoute);
                 iResult = Convert.ToInt32(str);
             }
@@ -242,7 +242,7 @@ namespace BrasaLor.Webdispecink.Api
             int iResult = -1;
             try
             {
-                string aRoute = $"Maps/SetLandCropStatusSett/?idstatus={_IdStatus}&name={_Name}&view={_View}";
+                string aRoute = $"Maps/SetLandCropStatusSett/?idstatus={_IdStatus}&name={EscapeQueryValue(_Name)}&view={_View}";
                 string str = await DoGETAsync(aRoute);
                 iResult = Convert.ToInt32(str);
             }

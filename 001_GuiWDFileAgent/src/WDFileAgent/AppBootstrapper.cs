@@ -10,7 +10,7 @@ namespace WDFileAgent.Gui
 {
     public class AppBootstrapper : BootstrapperBase
     {
-        readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(AboutViewModel));
+        readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(AppBootstrapper));
         SimpleContainer container;
 
         public AppBootstrapper() : base(true)
@@ -93,18 +93,20 @@ namespace WDFileAgent.Gui
                 var version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                 var vers = String.Format("{0}.{1}.{2}.{3}", version.Major, version.Minor, version.Build, version.Revision);
 
-                var db = new ContextDB();
-                var info = db.Info.FirstOrDefault();
-                if (info == null)
+                using (var db = new ContextDB())
                 {
-                    db.Info.Add(new Info { Id = 1, AppVersion = vers });
-                }
-                else
-                {
-                    info.AppVersion = vers;
-                }
+                    var info = db.Info.FirstOrDefault();
+                    if (info == null)
+                    {
+                        db.Info.Add(new Info { Id = 1, AppVersion = vers });
+                    }
+                    else
+                    {
+                        info.AppVersion = vers;
+                    }
 
-                db.SaveChanges();
+                    db.SaveChanges();
+                }
             }
             catch (Exception ex)
             {
@@ -143,9 +145,11 @@ namespace WDFileAgent.Gui
             {
                 var date = DateTime.Now.AddMonths(-6);
 
-                var db = new ContextDB();
-                db.FileDDD.RemoveRange(db.FileDDD.Where(a => a.Date < date));
-                db.SaveChanges();
+                using (var db = new ContextDB())
+                {
+                    db.FileDDD.RemoveRange(db.FileDDD.Where(a => a.Date < date));
+                    db.SaveChanges();
+                }
             }
             catch (Exception ex)
             {

@@ -202,13 +202,14 @@ namespace BrasaLor.Webdispecink.Api
 			}
 		}
 		/// <summary>
-		/// convert xml value to the type, an enum from its name or number
+		/// convert xml value to the type (or the type a nullable wraps), an enum from its name or number
 		/// </summary>
 		/// <param name="value"></param>
 		/// <param name="type"></param>
 		/// <returns></returns>
 		private object ChangeType(string value, Type type)
 		{
+			type = Nullable.GetUnderlyingType(type) ?? type;
 			return type.GetTypeInfo().IsEnum ? Enum.Parse(type, value) : Convert.ChangeType(value, type, this.CultureInfo);
 		}
 	}

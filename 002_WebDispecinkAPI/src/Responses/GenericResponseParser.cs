@@ -29,7 +29,8 @@ namespace BrasaLor.Webdispecink.Api
                 {
                     if (typeInfo.IsValueType || typeInfo.IsEnum || resultInfo.PropertyType.Equals(typeof(string)))
                     {
-                        resultInfo.SetValue(result, Convert.ChangeType(element.Value, resultInfo.PropertyType, Mapper.CultureInfo));
+                        var type = Nullable.GetUnderlyingType(resultInfo.PropertyType) ?? resultInfo.PropertyType;
+                        resultInfo.SetValue(result, type.GetTypeInfo().IsEnum ? Enum.Parse(type, element.Value) : Convert.ChangeType(element.Value, type, Mapper.CultureInfo));
                     }
                     else
                     {

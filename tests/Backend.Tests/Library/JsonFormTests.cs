@@ -29,6 +29,8 @@ public class JsonFormTests
 		Assert.Equal("pUserID=7&carsIds=101%2C102", standIn.Last.Body);
 		Assert.Equal(new[] { 101, 102 }, positions.Select(p => p.cd));
 		Assert.Equal(new[] { "Brno", "Praha" }, positions.Select(p => p.LN));
+		await client.GetCarsIDPositionAsync(new string[0]);
+		Assert.Equal("pUserID=7&carsIds=", standIn.Last.Body);
 
 		var cars = (await client.GetCarsListGeneralAsync(102)).ToList();
 		Assert.Equal(("GetCarsListGeneral", "102"), (standIn.Last.Operation, standIn.Last["carId"]));

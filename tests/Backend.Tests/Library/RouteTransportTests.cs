@@ -24,7 +24,8 @@ public class RouteTransportTests
 			Answer("Files/GetDDD", new XCData("""[{"IdFile":7,"FileName":"a.ddd"},{"IdFile":8,"FileName":"b.ddd"}]""")),
 			Answer("Maps/Set1", new XCData("12")),
 			Answer("wdFleet/SetBookPurposeSett", new XCData("4")),
-			Answer("Misc/GCM2del", new XCData("1")));
+			Answer("Misc/GCM2del", new XCData("1")),
+			Answer("Files/SetType", new XCData("3")));
 		var client = Routes(standIn);
 
 		var files = (await client.GetFileListDDDAsync("2026-12-01", "2026-12-02", 101, 5)).ToList();
@@ -42,6 +43,10 @@ public class RouteTransportTests
 		// push registration goes without the client's authorisation
 		Assert.Equal(1, await Routes(standIn, "wrong").DelIDGCMAsync("gcm-1", "code-1", "imei-1"));
 		Assert.Equal(("Misc/GCM2del", "gcm-1", "imei-1"), (standIn.Last.Operation, standIn.Last["idgcm"], standIn.Last["imei"]));
+
+		// free text keeps its ampersand, hash and plus
+		Assert.Equal(3, await client.SetFileTypeAsync(3, "Nafta & olej #1+2"));
+		Assert.Equal(("3", "Nafta & olej #1+2"), (standIn.Last["idtype"], standIn.Last["name"]));
 	}
 
 	[Fact]

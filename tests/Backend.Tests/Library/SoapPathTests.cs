@@ -128,14 +128,18 @@ public class SoapPathTests
 		Assert.Contains("abc", error.InnerException.Message);
 	}
 
-	public class RightsItem { public RightsMode Mode { get; set; } public RightsMode? Next { get; set; } }
+	public class RightsItem { public RightsMode Mode { get; set; } public RightsMode? Next { get; set; } public List<int?> Counts { get; set; } }
 
 	[Fact]
-	public void AnEnumIsMappedFromItsNameOrNumber()
+	public async Task AnEnumOrNullableIsMappedFromItsValue()
 	{
-		var item = new XElementMapper(null).Map<RightsItem>(XElement.Parse("<item><Mode>Add</Mode><Next>0</Next></item>"));
+		var item = new XElementMapper(null).Map<RightsItem>(XElement.Parse("<item><Mode>Add</Mode><Next>0</Next><Counts><a>3</a></Counts></item>"));
 
-		Assert.Equal((RightsMode.Add, RightsMode.Remove), (item.Mode, item.Next));
+		Assert.Equal((RightsMode.Add, RightsMode.Remove, 3), (item.Mode, item.Next, item.Counts.Single()));
+		using var standIn = new StandIn(Answer("_test", 1));
+		var client = standIn.Client<WebdispecinkClient>();
+		Assert.Equal(RightsMode.Add, await client.GetAsync<RightsMode>("_test", Login()));
+		Assert.Equal(1, await client.GetAsync<int?>("_test", Login()));
 	}
 
 	[Fact]

@@ -157,7 +157,7 @@ namespace WDFileAgent.Gui
             {
                 SettingsManager.Instance.Settings.General = new GeneralSettings()
                 {
-                    NewUserPasword = NewUserPassword,
+                    NewUserPasword = NewUserConfirmPassword == NewUserPassword ? NewUserPassword : SettingsManager.Instance.Settings.General.NewUserPasword,
                     SettingsTempDir = FilePathTempDir,
                     Language = ChoosenLanguage,
                     AppLicenceKey = AppLicenceKey,
