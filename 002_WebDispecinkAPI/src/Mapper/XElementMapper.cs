@@ -141,7 +141,7 @@ namespace BrasaLor.Webdispecink.Api
 
 			if (typeInfo.IsValueType || type == typeof(string) || typeInfo.IsEnum)
 			{
-				return this.ChangeType(element.Value, type);
+				return ChangeType(element.Value, type, this.CultureInfo);
 			}
 			object instance = Activator.CreateInstance(type);
 			return Map(element, instance);
@@ -184,13 +184,13 @@ namespace BrasaLor.Webdispecink.Api
 				{
 					OnPropertyMapping(xmlValue, property);
 					Type typeParameter = Nullable.GetUnderlyingType(property.PropertyType);
-					property.SetValue(target, this.ChangeType(xmlValue, typeParameter));
+					property.SetValue(target, ChangeType(xmlValue, typeParameter, this.CultureInfo));
 					OnPropertyMapped(xmlValue, property, false);
 				}
 				else
 				{
 					OnPropertyMapping(xmlValue, property);
-					property.SetValue(target, this.ChangeType(xmlValue, property.PropertyType));
+					property.SetValue(target, ChangeType(xmlValue, property.PropertyType, this.CultureInfo));
 					OnPropertyMapped(xmlValue, property, false);
 				}
 			}
@@ -206,11 +206,12 @@ namespace BrasaLor.Webdispecink.Api
 		/// </summary>
 		/// <param name="value"></param>
 		/// <param name="type"></param>
+		/// <param name="cultureInfo"></param>
 		/// <returns></returns>
-		private object ChangeType(string value, Type type)
+		internal static object ChangeType(string value, Type type, CultureInfo cultureInfo)
 		{
 			type = Nullable.GetUnderlyingType(type) ?? type;
-			return type.GetTypeInfo().IsEnum ? Enum.Parse(type, value) : Convert.ChangeType(value, type, this.CultureInfo);
+			return type.GetTypeInfo().IsEnum ? Enum.Parse(type, value) : Convert.ChangeType(value, type, cultureInfo);
 		}
 	}
 }

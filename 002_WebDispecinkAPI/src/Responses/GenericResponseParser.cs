@@ -29,8 +29,7 @@ namespace BrasaLor.Webdispecink.Api
                 {
                     if (typeInfo.IsValueType || typeInfo.IsEnum || resultInfo.PropertyType.Equals(typeof(string)))
                     {
-                        var type = Nullable.GetUnderlyingType(resultInfo.PropertyType) ?? resultInfo.PropertyType;
-                        resultInfo.SetValue(result, type.GetTypeInfo().IsEnum ? Enum.Parse(type, element.Value) : Convert.ChangeType(element.Value, type, Mapper.CultureInfo));
+                        resultInfo.SetValue(result, XElementMapper.ChangeType(element.Value, resultInfo.PropertyType, Mapper.CultureInfo));
                     }
                     else
                     {
